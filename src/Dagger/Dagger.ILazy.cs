@@ -1,0 +1,15 @@
+using Android.Runtime;
+
+namespace Dagger {
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='dagger']/interface[@name='Lazy']"
+	[Register ("dagger/Lazy", "", "Dagger.ILazyInvoker")]
+	[global::Java.Interop.JavaTypeParameters (new string [] {"T"})]
+	public partial interface ILazy : IJavaObject, System.IDisposable {
+		
+		// Metadata.xml XPath method reference: path="/api/package[@name='dagger']/interface[@name='Lazy']/method[@name='get' and count(parameter)=0]"
+		[Register ("get", "()Ljava/lang/Object;", "GetGetHandler:Dagger.ILazyInvoker, Binding.Rennotro.Droid")]
+		global::Java.Lang.Object Get ();
+
+	}
+} // Javadoc: dagger.Lazy

@@ -1,0 +1,15 @@
+using Android.Runtime;
+
+namespace Dagger {
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='dagger']/interface[@name='MembersInjector']"
+	[Register ("dagger/MembersInjector", "", "Dagger.IMembersInjectorInvoker")]
+	[global::Java.Interop.JavaTypeParameters (new string [] {"T"})]
+	public partial interface IMembersInjector : IJavaObject, System.IDisposable {
+		
+		// Metadata.xml XPath method reference: path="/api/package[@name='dagger']/interface[@name='MembersInjector']/method[@name='injectMembers' and count(parameter)=1 and parameter[1][@type='T']]"
+		[Register ("injectMembers", "(Ljava/lang/Object;)V", "GetInjectMembers_Ljava_lang_Object_Handler:Dagger.IMembersInjectorInvoker, Binding.Rennotro.Droid")]
+		void InjectMembers (global::Java.Lang.Object p0);
+
+	}
+} // Javadoc: dagger.MembersInjector

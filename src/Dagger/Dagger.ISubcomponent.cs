@@ -1,0 +1,14 @@
+using Android.Runtime;
+
+namespace Dagger {
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='dagger']/interface[@name='Subcomponent']"
+	[Register ("dagger/Subcomponent", "", "Dagger.ISubcomponentInvoker")]
+	public partial interface ISubcomponent : global::Java.Lang.Annotation.IAnnotation {
+		
+		// Metadata.xml XPath method reference: path="/api/package[@name='dagger']/interface[@name='Subcomponent']/method[@name='modules' and count(parameter)=0]"
+		[Register ("modules", "()[Ljava/lang/Class;", "GetModulesHandler:Dagger.ISubcomponentInvoker, Binding.Rennotro.Droid")]
+		global::Java.Lang.Class[] Modules ();
+
+	}
+} // Javadoc: dagger.Subcomponent

@@ -1,0 +1,13 @@
+using Android.Runtime;
+
+namespace Org.Spongycastle.Asn1 {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='org.spongycastle.asn1']/interface[@name='ASN1SetParser']"
+	[Register ("org/spongycastle/asn1/ASN1SetParser", "", "Org.Spongycastle.Asn1.IASN1SetParserInvoker")]
+	public partial interface IASN1SetParser : global::Org.Spongycastle.Asn1.IASN1Encodable, global::Org.Spongycastle.Asn1.IInMemoryRepresentable {
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='org.spongycastle.asn1']/interface[@name='ASN1SetParser']/method[@name='readObject' and count(parameter)=0]"
+		[Register ("readObject", "()Lorg/spongycastle/asn1/ASN1Encodable;", "GetReadObjectHandler:Org.Spongycastle.Asn1.IASN1SetParserInvoker, Binding.Twid.Droid")]
+		global::Org.Spongycastle.Asn1.IASN1Encodable ReadObject ();
+
+	}
+}
