@@ -30,7 +30,7 @@ namespace Net.Sqlcipher
 
 		
 		}
-		public override int Count {
+		public override unsafe int Count {
 			[global::Android.Runtime.Register ("getCount", "()I", "GetGetCountHandler")]
 			get { const string __id = "getCount.()I";
 				// Abstract invocation dispatches virtually on the Java object, reaching the

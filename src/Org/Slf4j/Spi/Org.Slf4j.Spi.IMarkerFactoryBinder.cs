@@ -11,7 +11,7 @@ namespace Org.Slf4j.Spi {
 		global::Org.Slf4j.IMarkerFactory MarkerFactory {
 			// Binds getMarkerFactory with signature ()Lorg/slf4j/IMarkerFactory;. The result is
 			// declared non-nullable.
-			[Register ("getMarkerFactory", "()Lorg/slf4j/IMarkerFactory;", "GetGetMarkerFactoryHandler:Org.Slf4j.Spi.IMarkerFactoryBinderInvoker, Binding.Twid.Droid")]
+			[Register ("getMarkerFactory", "()Lorg/slf4j/IMarkerFactory;", "GetGetMarkerFactoryHandler:Org.Slf4j.Spi.IMarkerFactoryBinderInvoker, Binding.Rennotro.Droid")]
 			get;
 		}
 
@@ -19,7 +19,7 @@ namespace Org.Slf4j.Spi {
 		string? MarkerFactoryClassStr {
 			// The result may be null. The getter keeps the Java name getMarkerFactoryClassStr for
 			// the JNI lookup.
-			[Register ("getMarkerFactoryClassStr", "()Ljava/lang/String;", "GetGetMarkerFactoryClassStrHandler:Org.Slf4j.Spi.IMarkerFactoryBinderInvoker, Binding.Twid.Droid")]
+			[Register ("getMarkerFactoryClassStr", "()Ljava/lang/String;", "GetGetMarkerFactoryClassStrHandler:Org.Slf4j.Spi.IMarkerFactoryBinderInvoker, Binding.Rennotro.Droid")]
 			get;
 		}
 	}

@@ -9,7 +9,7 @@ namespace Org.Spongycastle.Asn1 {
 		global::System.IO.Stream? OctetStream {
 			// The Java InputStream returned by getOctetStream is exposed as a System.IO.Stream and
 			// may be null. The signature must keep the Java return type.
-			[Register ("getOctetStream", "()Ljava/io/InputStream;", "GetGetOctetStreamHandler:Org.Spongycastle.Asn1.IASN1OctetStringParserInvoker, Binding.Twid.Droid")]
+			[Register ("getOctetStream", "()Ljava/io/InputStream;", "GetGetOctetStreamHandler:Org.Spongycastle.Asn1.IASN1OctetStringParserInvoker, Binding.Rennotro.Droid")]
 			get;
 		}
 

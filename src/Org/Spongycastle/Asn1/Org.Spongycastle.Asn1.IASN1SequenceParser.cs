@@ -6,7 +6,7 @@ namespace Org.Spongycastle.Asn1 {
 	public partial interface IASN1SequenceParser : global::Org.Spongycastle.Asn1.IASN1Encodable, global::Org.Spongycastle.Asn1.IInMemoryRepresentable {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.spongycastle.asn1']/interface[@name='ASN1SequenceParser']/method[@name='readObject' and count(parameter)=0]"
-		[Register ("readObject", "()Lorg/spongycastle/asn1/ASN1Encodable;", "GetReadObjectHandler:Org.Spongycastle.Asn1.IASN1SequenceParserInvoker, Binding.Twid.Droid")]
+		[Register ("readObject", "()Lorg/spongycastle/asn1/ASN1Encodable;", "GetReadObjectHandler:Org.Spongycastle.Asn1.IASN1SequenceParserInvoker, Binding.Rennotro.Droid")]
 		global::Org.Spongycastle.Asn1.IASN1Encodable ReadObject ();
 
 	}

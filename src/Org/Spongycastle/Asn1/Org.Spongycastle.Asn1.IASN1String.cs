@@ -11,7 +11,7 @@ namespace Org.Spongycastle.Asn1 {
 		string? String {
 			// The property is named String after getString. The Register name and the
 			// ()Ljava/lang/String; signature are what tie it to Java.
-			[Register ("getString", "()Ljava/lang/String;", "GetGetStringHandler:Org.Spongycastle.Asn1.IASN1StringInvoker, Binding.Twid.Droid")]
+			[Register ("getString", "()Ljava/lang/String;", "GetGetStringHandler:Org.Spongycastle.Asn1.IASN1StringInvoker, Binding.Rennotro.Droid")]
 			get;
 		}
 	}

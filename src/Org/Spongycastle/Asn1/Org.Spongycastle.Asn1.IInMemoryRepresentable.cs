@@ -9,7 +9,7 @@ namespace Org.Spongycastle.Asn1 {
 		global::Org.Spongycastle.Asn1.ASN1Primitive LoadedObject {
 			// The result is declared non-nullable. Every parser interface here inherits this
 			// member, and its handler is on IInMemoryRepresentableInvoker.
-			[Register ("getLoadedObject", "()Lorg/spongycastle/asn1/ASN1Primitive;", "GetGetLoadedObjectHandler:Org.Spongycastle.Asn1.IInMemoryRepresentableInvoker, Binding.Twid.Droid")]
+			[Register ("getLoadedObject", "()Lorg/spongycastle/asn1/ASN1Primitive;", "GetGetLoadedObjectHandler:Org.Spongycastle.Asn1.IInMemoryRepresentableInvoker, Binding.Rennotro.Droid")]
 			get;
 		}
 	}

@@ -10,7 +10,7 @@ namespace Org.Spongycastle.Cms {
 			// This has the same Java method as ICMSSecureReadable.InputStream, but the connector
 			// must name ICMSReadableInvoker. Copying the attribute between the two would bind the
 			// wrong handler.
-			[Register ("getInputStream", "()Ljava/io/InputStream;", "GetGetInputStreamHandler:Org.Spongycastle.Cms.ICMSReadableInvoker, Binding.Twid.Droid")]
+			[Register ("getInputStream", "()Ljava/io/InputStream;", "GetGetInputStreamHandler:Org.Spongycastle.Cms.ICMSReadableInvoker, Binding.Rennotro.Droid")]
 			get;
 		}
 	}

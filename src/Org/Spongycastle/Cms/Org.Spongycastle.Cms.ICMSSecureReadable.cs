@@ -10,7 +10,7 @@ namespace Org.Spongycastle.Cms {
 			// This mirrors ICMSReadable.InputStream, but the connector must name
 			// ICMSSecureReadableInvoker. The Java InputStream arrives as a System.IO.Stream and
 			// may be null.
-			[Register ("getInputStream", "()Ljava/io/InputStream;", "GetGetInputStreamHandler:Org.Spongycastle.Cms.ICMSSecureReadableInvoker, Binding.Twid.Droid")]
+			[Register ("getInputStream", "()Ljava/io/InputStream;", "GetGetInputStreamHandler:Org.Spongycastle.Cms.ICMSSecureReadableInvoker, Binding.Rennotro.Droid")]
 			get;
 		}
 	}

@@ -10,7 +10,7 @@ namespace Org.Spongycastle.Cms {
 			// Adds ContentType to the Content and Write members inherited from ICMSProcessable.
 			// The handler is on ICMSTypedDataInvoker, not the base invoker, and the result is
 			// declared non-nullable.
-			[Register ("getContentType", "()Lorg/spongycastle/asn1/ASN1ObjectIdentifier;", "GetGetContentTypeHandler:Org.Spongycastle.Cms.ICMSTypedDataInvoker, Binding.Twid.Droid")]
+			[Register ("getContentType", "()Lorg/spongycastle/asn1/ASN1ObjectIdentifier;", "GetGetContentTypeHandler:Org.Spongycastle.Cms.ICMSTypedDataInvoker, Binding.Rennotro.Droid")]
 			get;
 		}
 	}

@@ -3,7 +3,7 @@ using Android.Runtime;
 
 namespace Org.Spongycastle.Operator {
 	[global::Android.Runtime.RegisterAttribute ("org/spongycastle/operator/DigestCalculator", "", "Org.Spongycastle.Operator.IDigestCalculatorInvoker")]
-	public partial interface IDigestCalculator : IJavaObject, IDisposable {
+	public partial interface IDigestCalculator : IJavaObject, IDisposable, Java.Interop.IJavaPeerable {
 
 		//
 		// Properties

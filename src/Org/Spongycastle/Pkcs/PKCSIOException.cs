@@ -63,7 +63,7 @@ namespace Org.Spongycastle.Pkcs {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_msg);
 				// A null cause is passed to Java as null.
-				__args [1] = new JniArgumentValue ((cause == null) ? IntPtr.Zero : ((global::Java.Lang.Object)cause).Handle);
+				__args [1] = new JniArgumentValue ((cause == null) ? IntPtr.Zero : cause.Handle);
 
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Ljava/lang/Throwable;)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);

@@ -10,7 +10,7 @@ namespace Org.Spongycastle.Cert.Dane {
 		IList? Entries {
 			// Here java.util.List carries no element type, so Entries is a non-generic IList.
 			// Callers must cast each item themselves.
-			[Register ("getEntries", "()Ljava/util/List;", "GetGetEntriesHandler:Org.Spongycastle.Cert.Dane.IDANEEntryFetcherInvoker, Binding.Twid.Droid")]
+			[Register ("getEntries", "()Ljava/util/List;", "GetGetEntriesHandler:Org.Spongycastle.Cert.Dane.IDANEEntryFetcherInvoker, Binding.Rennotro.Droid")]
 			get;
 		}
 	}

@@ -5,7 +5,7 @@ using System;
 namespace Org.Spongycastle.Cms.BC {
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.spongycastle.cms.bc']/class[@name='BcPasswordRecipientInfoGenerator']"
 	[global::Android.Runtime.Register ("org/spongycastle/cms/bc/BcPasswordRecipientInfoGenerator", DoNotGenerateAcw=true)]
-	public class BcPasswordRecipientInfoGenerator : global::Org.Spongycastle.Cms.BC.PasswordRecipientInfoGenerator {
+	public class BcPasswordRecipientInfoGenerator : global::Org.Spongycastle.Cms.PasswordRecipientInfoGenerator {
 		/// <summary>
 		/// Handle of the Java class, shared by every instance. The "new" hides the base class's
 		/// class_ref so this one points at the right Java class.

@@ -6,7 +6,7 @@ namespace Org.Spongycastle.Cms.Jcajce
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.spongycastle.cms.jcajce']/class[@name='JceKEKRecipient']"
 	[global::Android.Runtime.Register ("org/spongycastle/cms/jcajce/JceKEKRecipient", DoNotGenerateAcw=true)]
-	public abstract class JceKEKRecipient : global::Java.Lang.Object, global::Org.Spongycastle.Cms.Jcajce.IKEKRecipient, global::Org.Spongycastle.Cms.IRecipient {
+	public abstract class JceKEKRecipient : global::Java.Lang.Object, global::Org.Spongycastle.Cms.IKEKRecipient, global::Org.Spongycastle.Cms.IRecipient {
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.spongycastle.cms.jcajce']/class[@name='JceKEKRecipient']/method[@name='getRecipientOperator' and count(parameter)=3 and parameter[1][@type='org.spongycastle.asn1.x509.AlgorithmIdentifier'] and parameter[2][@type='org.spongycastle.asn1.x509.AlgorithmIdentifier'] and parameter[3][@type='byte[]']]"
 		[global::Android.Runtime.Register ("getRecipientOperator", "(Lorg/spongycastle/asn1/x509/AlgorithmIdentifier;Lorg/spongycastle/asn1/x509/AlgorithmIdentifier;[B)Lorg/spongycastle/cms/RecipientOperator;", "GetGetRecipientOperator_Lorg_spongycastle_asn1_x509_AlgorithmIdentifier_Lorg_spongycastle_asn1_x509_AlgorithmIdentifier_arrayBHandler")]
 		public abstract global::Org.Spongycastle.Cms.RecipientOperator GetRecipientOperator (global::Org.Spongycastle.Asn1.X509.AlgorithmIdentifier p0, global::Org.Spongycastle.Asn1.X509.AlgorithmIdentifier p1, byte[] p2);

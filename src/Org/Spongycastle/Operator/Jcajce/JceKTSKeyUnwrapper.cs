@@ -12,7 +12,7 @@ namespace Org.Spongycastle.Operator.Jcajce {
 	/// generated, so the Java class must already exist at runtime under this exact name.
 	/// </summary>
 	[global::Android.Runtime.Register ("org/spongycastle/operator/jcajce/JceKTSKeyUnwrapper", DoNotGenerateAcw=true)]
-	public class JceKTSKeyUnwrapper : global::Org.Spongycastle.Operator.Jcajce.AsymmetricKeyUnwrapper {
+	public class JceKTSKeyUnwrapper : global::Org.Spongycastle.Operator.AsymmetricKeyUnwrapper {
 		/// <summary>
 		/// JNI class handle, resolved once through the shared peer members and reused by every
 		/// instance.

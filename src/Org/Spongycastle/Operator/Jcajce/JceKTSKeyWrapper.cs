@@ -15,7 +15,7 @@ namespace Org.Spongycastle.Operator.Jcajce {
 	/// this exact name at runtime.
 	/// </summary>
 	[global::Android.Runtime.Register ("org/spongycastle/operator/jcajce/JceKTSKeyWrapper", DoNotGenerateAcw=true)]
-	public class JceKTSKeyWrapper : global::Org.Spongycastle.Operator.Jcajce.AsymmetricKeyWrapper {
+	public class JceKTSKeyWrapper : global::Org.Spongycastle.Operator.AsymmetricKeyWrapper {
 		internal new static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;

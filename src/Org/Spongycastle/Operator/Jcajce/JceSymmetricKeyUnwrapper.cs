@@ -11,7 +11,7 @@ namespace Org.Spongycastle.Operator.Jcajce
 	/// org/spongycastle/operator/jcajce/JceSymmetricKeyUnwrapper
 	/// </java-name>
 	[global::Android.Runtime.Register ("org/spongycastle/operator/jcajce/JceSymmetricKeyUnwrapper", DoNotGenerateAcw=true)]
-	public partial class JceSymmetricKeyUnwrapper : global::Org.Spongycastle.Operator.Jcajce.SymmetricKeyUnwrapper {
+	public partial class JceSymmetricKeyUnwrapper : global::Org.Spongycastle.Operator.SymmetricKeyUnwrapper {
 
 		/// <summary>
 		/// One shared peer-members table per class binds this wrapper to its Java class, and every

@@ -11,7 +11,7 @@ namespace Org.Spongycastle.Operator.Jcajce
 	/// org/spongycastle/operator/jcajce/JceSymmetricKeyWrapper
 	/// </java-name>
 	[global::Android.Runtime.Register ("org/spongycastle/operator/jcajce/JceSymmetricKeyWrapper", DoNotGenerateAcw=true)]
-	public partial class JceSymmetricKeyWrapper : global::Org.Spongycastle.Operator.Jcajce.SymmetricKeyWrapper {
+	public partial class JceSymmetricKeyWrapper : global::Org.Spongycastle.Operator.SymmetricKeyWrapper {
 
 		/// <summary>
 		/// One shared peer-members table binds this wrapper to its Java class and caches its method

@@ -45,7 +45,7 @@ namespace Org.Spongycastle.Eac.Operator.Jcajce
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.spongycastle.eac.operator.jcajce']/class[@name='JcaEACSignatureVerifierBuilder']/constructor[@name='JcaEACSignatureVerifierBuilder' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public JcaEACSignatureVerifierBuilder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe JcaEACSignatureVerifierBuilder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A nonzero handle means the Java object already exists and this instance is being
 			// wrapped around it. Creating another one would replace or leak that object.

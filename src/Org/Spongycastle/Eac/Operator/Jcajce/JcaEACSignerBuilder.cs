@@ -44,7 +44,7 @@ namespace Org.Spongycastle.Eac.Operator.Jcajce
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.spongycastle.eac.operator.jcajce']/class[@name='JcaEACSignerBuilder']/constructor[@name='JcaEACSignerBuilder' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public JcaEACSignerBuilder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe JcaEACSignerBuilder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Creation is skipped when a handle already exists, so an existing Java object is
 			// never replaced or leaked.

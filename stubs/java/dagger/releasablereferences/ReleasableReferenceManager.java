@@ -1,0 +1,12 @@
+// Stand-in for Dagger on a desktop JVM (Android cannot run here), written from the
+// binding's signatures in src/Dagger/Releasablereferences/ReleasableReferenceManager.cs
+// and ../shared/reference/jvm-members.md section 3; not Dagger's source. Only the members the binding names.
+package dagger.releasablereferences;
+
+public interface ReleasableReferenceManager {
+    void releaseStrongReferences();
+
+    void restoreStrongReferences();
+
+    Class<?> scope();
+}
