@@ -156,13 +156,6 @@ namespace Java.Security.Cert {
 	public partial interface ICertSelector : Java.Lang.ICloneable, IJavaObject, Java.Interop.IJavaPeerable { }
 }
 
-namespace Java.Security.Cert {
-	[Register ("java/security/cert/X509CertSelector", DoNotGenerateAcw = true)]
-	public partial class X509CertSelector : Java.Lang.Object, ICertSelector {
-		public X509CertSelector (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
-}
-
 namespace Java.Security.Spec {
 	[Register ("java/security/spec/AlgorithmParameterSpec", "", "")]
 	public partial interface IAlgorithmParameterSpec : IJavaObject, Java.Interop.IJavaPeerable { }
@@ -278,11 +271,4 @@ namespace Javax.Crypto.Spec {
 namespace Javax.Security.Auth {
 	[Register ("javax/security/auth/Destroyable", "", "")]
 	public partial interface IDestroyable : IJavaObject, Java.Interop.IJavaPeerable { }
-}
-
-namespace Java.Security.Cert {
-	[Register ("java/security/cert/CertStore", DoNotGenerateAcw = true)]
-	public partial class CertStore : Java.Lang.Object {
-		public CertStore (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
 }

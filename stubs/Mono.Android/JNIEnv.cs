@@ -156,6 +156,30 @@ namespace Android.Runtime {
 			return r != 0;
 		}
 
+		public static sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod) => CallByteMethod (jobject, jmethod, null);
+		public static sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)
+		{
+			sbyte r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, sbyte>) F [42]) (E, jobject, jmethod, parms);
+			CheckException ();
+			return r;
+		}
+
+		public static char CallCharMethod (IntPtr jobject, IntPtr jmethod) => CallCharMethod (jobject, jmethod, null);
+		public static char CallCharMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)
+		{
+			ushort r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, ushort>) F [45]) (E, jobject, jmethod, parms);
+			CheckException ();
+			return (char) r;
+		}
+
+		public static short CallShortMethod (IntPtr jobject, IntPtr jmethod) => CallShortMethod (jobject, jmethod, null);
+		public static short CallShortMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)
+		{
+			short r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, short>) F [48]) (E, jobject, jmethod, parms);
+			CheckException ();
+			return r;
+		}
+
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) => CallIntMethod (jobject, jmethod, null);
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)
 		{
@@ -168,6 +192,22 @@ namespace Android.Runtime {
 		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)
 		{
 			long r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, long>) F [54]) (E, jobject, jmethod, parms);
+			CheckException ();
+			return r;
+		}
+
+		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod) => CallFloatMethod (jobject, jmethod, null);
+		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)
+		{
+			float r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, float>) F [57]) (E, jobject, jmethod, parms);
+			CheckException ();
+			return r;
+		}
+
+		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod) => CallDoubleMethod (jobject, jmethod, null);
+		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)
+		{
+			double r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, double>) F [60]) (E, jobject, jmethod, parms);
 			CheckException ();
 			return r;
 		}

@@ -23,7 +23,25 @@ namespace Android.Runtime {
 		[DllImport ("libc", EntryPoint = "dlopen")]
 		static extern IntPtr dlopen (string file, int mode);
 
+		[DllImport ("libc", EntryPoint = "sigaction")]
+		static extern int sigaction (int signum, byte* act, byte* oldact);
+
 		const int RTLD_NOW = 2, RTLD_GLOBAL = 0x100, JNI_VERSION_1_8 = 0x00010008;
+		const int SA_ONSTACK = 0x08000000, SigactionFlagsOffset = 8 + 128;
+
+		// The JVM replaces .NET's fault handlers and chains to them for faults outside Java. .NET's
+		// handler expects to run on the thread's alternate signal stack (then it moves to the
+		// faulting stack); run the JVM's handler there too, so neither overwrites the other.
+		static void UseAlternateSignalStack ()
+		{
+			foreach (int sig in new [] { 4, 7, 8, 11 }) { // SIGILL, SIGBUS, SIGFPE, SIGSEGV
+				byte* act = stackalloc byte [512];
+				if (sigaction (sig, null, act) != 0)
+					continue;
+				*(int*) (act + SigactionFlagsOffset) |= SA_ONSTACK;
+				sigaction (sig, act, null);
+			}
+		}
 
 		public static IntPtr Env {
 			get {
@@ -83,6 +101,7 @@ namespace Android.Runtime {
 			int rc = create (&newVm, &newEnv, &args);
 			if (rc != 0)
 				throw new InvalidOperationException ("JNI_CreateJavaVM failed: " + rc);
+			UseAlternateSignalStack ();
 			return newVm;
 		}
 	}

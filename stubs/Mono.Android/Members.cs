@@ -206,7 +206,50 @@ namespace Java.Security {
 namespace Java.Security.Cert {
 	[Register ("java/security/cert/X509Certificate", DoNotGenerateAcw = true)]
 	public abstract class X509Certificate : Certificate, IX509Extension {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/security/cert/X509Certificate", typeof (X509Certificate));
+
 		protected X509Certificate (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public unsafe Java.Math.BigInteger SerialNumber {
+			[Register ("getSerialNumber", "()Ljava/math/BigInteger;", "")]
+			get { return GetObject<Java.Math.BigInteger> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getSerialNumber.()Ljava/math/BigInteger;", this, null).Handle, JniHandleOwnership.TransferLocalRef); }
+		}
+
+		public unsafe Javax.Security.Auth.X500.X500Principal SubjectX500Principal {
+			[Register ("getSubjectX500Principal", "()Ljavax/security/auth/x500/X500Principal;", "")]
+			get { return GetObject<Javax.Security.Auth.X500.X500Principal> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getSubjectX500Principal.()Ljavax/security/auth/x500/X500Principal;", this, null).Handle, JniHandleOwnership.TransferLocalRef); }
+		}
+
+		public unsafe Javax.Security.Auth.X500.X500Principal IssuerX500Principal {
+			[Register ("getIssuerX500Principal", "()Ljavax/security/auth/x500/X500Principal;", "")]
+			get { return GetObject<Javax.Security.Auth.X500.X500Principal> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getIssuerX500Principal.()Ljavax/security/auth/x500/X500Principal;", this, null).Handle, JniHandleOwnership.TransferLocalRef); }
+		}
+
+		public unsafe int Version {
+			[Register ("getVersion", "()I", "")]
+			get { return _members.InstanceMethods.InvokeVirtualInt32Method ("getVersion.()I", this, null); }
+		}
+
+		[Register ("verify", "(Ljava/security/PublicKey;)V", "")]
+		public unsafe void Verify (IPublicKey key)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (key);
+			_members.InstanceMethods.InvokeVirtualVoidMethod ("verify.(Ljava/security/PublicKey;)V", this, __args);
+		}
+
+		[Register ("getExtensionValue", "(Ljava/lang/String;)[B", "")]
+		public unsafe byte [] GetExtensionValue (string oid)
+		{
+			IntPtr native_oid = JNIEnv.NewString (oid);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_oid);
+				return (byte []) JNIEnv.GetArray (_members.InstanceMethods.InvokeVirtualObjectMethod ("getExtensionValue.(Ljava/lang/String;)[B", this, __args).Handle, JniHandleOwnership.TransferLocalRef, typeof (byte));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_oid);
+			}
+		}
 	}
 
 	[Register ("java/security/cert/X509Certificate", DoNotGenerateAcw = true)]
@@ -216,12 +259,74 @@ namespace Java.Security.Cert {
 
 	[Register ("java/security/cert/X509CRL", DoNotGenerateAcw = true)]
 	public abstract class X509CRL : CRL, IX509Extension {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/security/cert/X509CRL", typeof (X509CRL));
+
 		protected X509CRL (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		[Register ("isRevoked", "(Ljava/security/cert/Certificate;)Z", "")]
+		public unsafe bool IsRevoked (Certificate cert)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (cert);
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod ("isRevoked.(Ljava/security/cert/Certificate;)Z", this, __args);
+		}
 	}
 
 	[Register ("java/security/cert/X509CRL", DoNotGenerateAcw = true)]
 	internal sealed class X509CRLInvoker : X509CRL {
 		public X509CRLInvoker (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("java/security/cert/CertStore", DoNotGenerateAcw = true)]
+	public class CertStore : Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/security/cert/CertStore", typeof (CertStore));
+
+		public CertStore (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		[Register ("getCertificates", "(Ljava/security/cert/CertSelector;)Ljava/util/Collection;", "")]
+		public unsafe System.Collections.Generic.ICollection<Certificate> GetCertificates (ICertSelector selector)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (selector);
+			return JavaCollection<Certificate>.FromJniHandle (_members.InstanceMethods.InvokeVirtualObjectMethod ("getCertificates.(Ljava/security/cert/CertSelector;)Ljava/util/Collection;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
+		[Register ("getCRLs", "(Ljava/security/cert/CRLSelector;)Ljava/util/Collection;", "")]
+		public unsafe System.Collections.Generic.ICollection<CRL> GetCRLs (ICRLSelector selector)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (selector);
+			return JavaCollection<CRL>.FromJniHandle (_members.InstanceMethods.InvokeVirtualObjectMethod ("getCRLs.(Ljava/security/cert/CRLSelector;)Ljava/util/Collection;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
+	[Register ("java/security/cert/X509CertSelector", DoNotGenerateAcw = true)]
+	public class X509CertSelector : Java.Lang.Object, ICertSelector {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/security/cert/X509CertSelector", typeof (X509CertSelector));
+
+		public X509CertSelector (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		[Register (".ctor", "()V", "")]
+		public unsafe X509CertSelector () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
+	[Register ("java/security/cert/CRLSelector", "", "")]
+	public interface ICRLSelector : Java.Lang.ICloneable, IJavaObject, IJavaPeerable { }
+
+	[Register ("java/security/cert/X509CRLSelector", DoNotGenerateAcw = true)]
+	public class X509CRLSelector : Java.Lang.Object, ICRLSelector {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/security/cert/X509CRLSelector", typeof (X509CRLSelector));
+
+		public X509CRLSelector (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		[Register (".ctor", "()V", "")]
+		public unsafe X509CRLSelector () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+		}
 	}
 }
 

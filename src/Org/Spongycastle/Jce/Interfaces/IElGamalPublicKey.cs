@@ -12,4 +12,179 @@ namespace Org.Spongycastle.Jce.Interfaces {
 		unsafe global::Java.Math.BigInteger GetY ();
 
 	}
+
+	[global::Android.Runtime.Register ("org/spongycastle/jce/interfaces/ElGamalPublicKey", DoNotGenerateAcw=true)]
+	internal class IElGamalPublicKeyInvoker : global::Java.Lang.Object, global::Org.Spongycastle.Jce.Interfaces.IElGamalPublicKey {
+
+		internal static readonly global::Java.Interop.JniPeerMembers _members = new global::Java.Interop.JniPeerMembers ("org/spongycastle/jce/interfaces/ElGamalPublicKey", typeof (IElGamalPublicKeyInvoker));
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		IntPtr class_ref;
+
+		public static new global::Org.Spongycastle.Jce.Interfaces.IElGamalPublicKey GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Org.Spongycastle.Jce.Interfaces.IElGamalPublicKey> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new global::System.InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "org.spongycastle.jce.interfaces.ElGamalPublicKey"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IElGamalPublicKeyInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate cb_getY;
+#pragma warning disable 0169
+		static Delegate GetGetYHandler ()
+		{
+			if (cb_getY == null)
+				cb_getY = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetY);
+			return cb_getY;
+		}
+
+		static IntPtr n_GetY (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Org.Spongycastle.Jce.Interfaces.IElGamalPublicKey __this = global::Java.Lang.Object.GetObject<global::Org.Spongycastle.Jce.Interfaces.IElGamalPublicKey> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.GetY ());
+		}
+#pragma warning restore 0169
+
+		IntPtr id_getY;
+		public unsafe global::Java.Math.BigInteger GetY ()
+		{
+			if (id_getY == IntPtr.Zero)
+				id_getY = JNIEnv.GetMethodID (class_ref, "getY", "()Ljava/math/BigInteger;");
+			return global::Java.Lang.Object.GetObject<global::Java.Math.BigInteger> (JNIEnv.CallObjectMethod (Handle, id_getY), JniHandleOwnership.TransferLocalRef);
+		}
+
+		static Delegate cb_getParams;
+#pragma warning disable 0169
+		static Delegate GetGetParamsHandler ()
+		{
+			if (cb_getParams == null)
+				cb_getParams = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetParams);
+			return cb_getParams;
+		}
+
+		static IntPtr n_GetParams (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Org.Spongycastle.Jce.Interfaces.IElGamalPublicKey __this = global::Java.Lang.Object.GetObject<global::Org.Spongycastle.Jce.Interfaces.IElGamalPublicKey> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.Params);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_getParams;
+		public unsafe global::Javax.Crypto.Spec.DHParameterSpec Params {
+			get {
+				if (id_getParams == IntPtr.Zero)
+					id_getParams = JNIEnv.GetMethodID (class_ref, "getParams", "()Ljavax/crypto/spec/DHParameterSpec;");
+				return global::Java.Lang.Object.GetObject<global::Javax.Crypto.Spec.DHParameterSpec> (JNIEnv.CallObjectMethod (Handle, id_getParams), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static Delegate cb_getAlgorithm;
+#pragma warning disable 0169
+		static Delegate GetGetAlgorithmHandler ()
+		{
+			if (cb_getAlgorithm == null)
+				cb_getAlgorithm = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetAlgorithm);
+			return cb_getAlgorithm;
+		}
+
+		static IntPtr n_GetAlgorithm (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Org.Spongycastle.Jce.Interfaces.IElGamalPublicKey __this = global::Java.Lang.Object.GetObject<global::Org.Spongycastle.Jce.Interfaces.IElGamalPublicKey> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.Algorithm);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_getAlgorithm;
+		public unsafe string Algorithm {
+			get {
+				if (id_getAlgorithm == IntPtr.Zero)
+					id_getAlgorithm = JNIEnv.GetMethodID (class_ref, "getAlgorithm", "()Ljava/lang/String;");
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getAlgorithm), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static Delegate cb_getFormat;
+#pragma warning disable 0169
+		static Delegate GetGetFormatHandler ()
+		{
+			if (cb_getFormat == null)
+				cb_getFormat = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetFormat);
+			return cb_getFormat;
+		}
+
+		static IntPtr n_GetFormat (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Org.Spongycastle.Jce.Interfaces.IElGamalPublicKey __this = global::Java.Lang.Object.GetObject<global::Org.Spongycastle.Jce.Interfaces.IElGamalPublicKey> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.Format);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_getFormat;
+		public unsafe string Format {
+			get {
+				if (id_getFormat == IntPtr.Zero)
+					id_getFormat = JNIEnv.GetMethodID (class_ref, "getFormat", "()Ljava/lang/String;");
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getFormat), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static Delegate cb_getEncoded;
+#pragma warning disable 0169
+		static Delegate GetGetEncodedHandler ()
+		{
+			if (cb_getEncoded == null)
+				cb_getEncoded = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetEncoded);
+			return cb_getEncoded;
+		}
+
+		static IntPtr n_GetEncoded (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Org.Spongycastle.Jce.Interfaces.IElGamalPublicKey __this = global::Java.Lang.Object.GetObject<global::Org.Spongycastle.Jce.Interfaces.IElGamalPublicKey> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewArray (__this.GetEncoded ());
+		}
+#pragma warning restore 0169
+
+		IntPtr id_getEncoded;
+		public unsafe byte[] GetEncoded ()
+		{
+			if (id_getEncoded == IntPtr.Zero)
+				id_getEncoded = JNIEnv.GetMethodID (class_ref, "getEncoded", "()[B");
+			return (byte[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, id_getEncoded), JniHandleOwnership.TransferLocalRef, typeof (byte));
+		}
+	}
 }

@@ -1,0 +1,64 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Org.Slf4j {
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='org.slf4j']/interface[@name='IMarkerFactory']"
+	[Register ("org/slf4j/IMarkerFactory", "", "Org.Slf4j.IMarkerFactoryInvoker")]
+	public partial interface IMarkerFactory : IJavaObject, IJavaPeerable {
+	}
+
+	[global::Android.Runtime.Register ("org/slf4j/IMarkerFactory", DoNotGenerateAcw=true)]
+	internal class IMarkerFactoryInvoker : global::Java.Lang.Object, IMarkerFactory {
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		IntPtr class_ref;
+
+		public static new IMarkerFactory GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<IMarkerFactory> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+							JNIEnv.GetClassNameFromInstance (handle), "org.slf4j.IMarkerFactory"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IMarkerFactoryInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		internal static readonly JniPeerMembers _members = new JniPeerMembers ("org/slf4j/IMarkerFactory", typeof (IMarkerFactoryInvoker));
+	}
+
+}

@@ -1,0 +1,31 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Org.Spongycastle.Asn1 {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='org.spongycastle.asn1']/class[@name='ASN1Primitive']"
+	[global::Android.Runtime.Register ("org/spongycastle/asn1/ASN1Primitive", DoNotGenerateAcw=true)]
+	public class ASN1Primitive : global::Java.Lang.Object {
+
+		internal static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("org/spongycastle/asn1/ASN1Primitive", typeof (ASN1Primitive));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected ASN1Primitive (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

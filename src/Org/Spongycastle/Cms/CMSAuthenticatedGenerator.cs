@@ -1,0 +1,31 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Org.Spongycastle.Cms {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='org.spongycastle.cms']/class[@name='CMSAuthenticatedGenerator']"
+	[global::Android.Runtime.Register ("org/spongycastle/cms/CMSAuthenticatedGenerator", DoNotGenerateAcw=true)]
+	public class CMSAuthenticatedGenerator : global::Org.Spongycastle.Cms.CMSEnvelopedGenerator {
+
+		internal static new readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("org/spongycastle/cms/CMSAuthenticatedGenerator", typeof (CMSAuthenticatedGenerator));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected CMSAuthenticatedGenerator (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

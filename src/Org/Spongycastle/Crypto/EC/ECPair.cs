@@ -1,0 +1,31 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Org.Spongycastle.Crypto.EC {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='org.spongycastle.crypto.ec']/class[@name='ECPair']"
+	[global::Android.Runtime.Register ("org/spongycastle/crypto/ec/ECPair", DoNotGenerateAcw=true)]
+	public class ECPair : global::Java.Lang.Object {
+
+		internal static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("org/spongycastle/crypto/ec/ECPair", typeof (ECPair));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected ECPair (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

@@ -1,0 +1,31 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Org.Spongycastle.Crypto.Tls {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='org.spongycastle.crypto.tls']/class[@name='TlsSRPLoginParameters']"
+	[global::Android.Runtime.Register ("org/spongycastle/crypto/tls/TlsSRPLoginParameters", DoNotGenerateAcw=true)]
+	public class TlsSRPLoginParameters : global::Java.Lang.Object {
+
+		internal static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("org/spongycastle/crypto/tls/TlsSRPLoginParameters", typeof (TlsSRPLoginParameters));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected TlsSRPLoginParameters (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
