@@ -347,12 +347,14 @@ namespace Android.Runtime {
 		public static void CopyArray (char [] src, IntPtr dest) { fixed (char* p = src) SetRegion (209, dest, p, src.Length); }
 		public static void CopyArray (int [] src, IntPtr dest) { fixed (int* p = src) SetRegion (211, dest, p, src.Length); }
 		public static void CopyArray (long [] src, IntPtr dest) { fixed (long* p = src) SetRegion (212, dest, p, src.Length); }
+		public static void CopyArray (short [] src, IntPtr dest) { fixed (short* p = src) SetRegion (210, dest, p, src.Length); }
 
 		public static void CopyArray (IntPtr src, byte [] dest) { fixed (byte* p = dest) GetRegion (200, src, p, dest.Length); }
 		public static void CopyArray (IntPtr src, bool [] dest) { fixed (bool* p = dest) GetRegion (199, src, p, dest.Length); }
 		public static void CopyArray (IntPtr src, char [] dest) { fixed (char* p = dest) GetRegion (201, src, p, dest.Length); }
 		public static void CopyArray (IntPtr src, int [] dest) { fixed (int* p = dest) GetRegion (203, src, p, dest.Length); }
 		public static void CopyArray (IntPtr src, long [] dest) { fixed (long* p = dest) GetRegion (204, src, p, dest.Length); }
+		public static void CopyArray (IntPtr src, short [] dest) { fixed (short* p = dest) GetRegion (202, src, p, dest.Length); }
 
 		internal static IntPtr GetObjectArrayElement (IntPtr array, int index) =>
 			Checked (((delegate* unmanaged<IntPtr, IntPtr, int, IntPtr>) F [173]) (E, array, index));
@@ -407,7 +409,7 @@ namespace Android.Runtime {
 				else if (element_type == typeof (char)) CopyArray (array_ptr, (char []) result);
 				else if (element_type == typeof (int)) CopyArray (array_ptr, (int []) result);
 				else if (element_type == typeof (long)) CopyArray (array_ptr, (long []) result);
-				else if (element_type == typeof (short)) { fixed (short* p = (short []) result) GetRegion (202, array_ptr, p, n); }
+				else if (element_type == typeof (short)) CopyArray (array_ptr, (short []) result);
 				else if (element_type == typeof (string)) CopyArray (array_ptr, (string []) result);
 				else
 					for (int i = 0; i < n; i++)

@@ -128,6 +128,11 @@ namespace Android.Runtime {
 			this.javaClass = javaClass;
 		}
 
+		~JavaStream ()
+		{
+			Dispose (false);
+		}
+
 		public IntPtr Handle => handle;
 
 		protected IntPtr Method (string name, string sig)

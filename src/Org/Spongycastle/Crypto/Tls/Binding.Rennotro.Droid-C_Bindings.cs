@@ -1114,7 +1114,8 @@ namespace Org.Spongycastle.Crypto.Tls {
 			global::Org.Spongycastle.Crypto.Tls.ITlsServer __this = global::Java.Lang.Object.GetObject<global::Org.Spongycastle.Crypto.Tls.ITlsServer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			short[] p0 = (short[]) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (short));
 			__this.NotifyOfferedCompressionMethods (p0);
-			// The stand-in has no JNIEnv.CopyArray for short[]: changes to p0 do not reach the Java array.
+			if (p0 != null)
+				JNIEnv.CopyArray (p0, native_p0);
 		}
 #pragma warning restore 0169
 
@@ -1130,7 +1131,7 @@ namespace Org.Spongycastle.Crypto.Tls {
 				JNIEnv.CallVoidMethod (Handle, id_notifyOfferedCompressionMethods_arrayS, __args);
 			} finally {
 				if (p0 != null) {
-					global::System.Array.Copy (JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (short)), p0, p0.Length);
+					JNIEnv.CopyArray (native_p0, p0);
 					JNIEnv.DeleteLocalRef (native_p0);
 				}
 			}
