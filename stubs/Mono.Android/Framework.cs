@@ -59,6 +59,11 @@ namespace Java.IO {
 	public abstract partial class Writer : Java.Lang.Object, ICloseable, IFlushable {
 		protected Writer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
+
+	[Register ("java/io/Writer", DoNotGenerateAcw = true)]
+	internal partial class WriterInvoker : Writer {
+		public WriterInvoker (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
 }
 
 namespace Java.Lang {

@@ -120,7 +120,8 @@ namespace Android.Runtime {
 
 		public static IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, params JValue [] constructorParameters)
 		{
-			if (jniClassName.StartsWith ("mono/", StringComparison.Ordinal))
+			// Xamarin's generated mono/… classes (not the host's own mono/android/ helpers in stubs.jar).
+			if (jniClassName.StartsWith ("mono/", StringComparison.Ordinal) && !jniClassName.StartsWith ("mono/android/", StringComparison.Ordinal))
 				return Java.Lang.Object.CreateImplementorProxy (jniClassName);
 			IntPtr cls = FindClass (jniClassName);
 			try {
@@ -144,9 +145,14 @@ namespace Android.Runtime {
 
 		// Calls
 
-		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => CallObjectMethod (jobject, jmethod, null);
+		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => CallObjectMethod (jobject, jmethod, (JValue*) null);
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) =>
 			Checked (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, IntPtr>) F [36]) (E, jobject, jmethod, parms));
+		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms)
+		{
+			fixed (JValue* p = parms)
+				return CallObjectMethod (jobject, jmethod, p);
+		}
 
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => CallBooleanMethod (jobject, jmethod, null);
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)
@@ -219,9 +225,14 @@ namespace Android.Runtime {
 			CheckException ();
 		}
 
-		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod) => CallStaticObjectMethod (jclass, jmethod, null);
+		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod) => CallStaticObjectMethod (jclass, jmethod, (JValue*) null);
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) =>
 			Checked (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, IntPtr>) F [116]) (E, jclass, jmethod, parms));
+		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms)
+		{
+			fixed (JValue* p = parms)
+				return CallStaticObjectMethod (jclass, jmethod, p);
+		}
 
 		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, JValue* parms)
 		{
@@ -235,6 +246,9 @@ namespace Android.Runtime {
 			((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, void>) F [143]) (E, jclass, jmethod, parms);
 			CheckException ();
 		}
+
+		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID) =>
+			Checked (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr>) F [145]) (E, jclass, jfieldID));
 
 		// Strings
 

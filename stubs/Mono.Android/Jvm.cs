@@ -34,8 +34,8 @@ namespace Android.Runtime {
 		// faulting stack); run the JVM's handler there too, so neither overwrites the other.
 		static void UseAlternateSignalStack ()
 		{
+			byte* act = stackalloc byte [512];
 			foreach (int sig in new [] { 4, 7, 8, 11 }) { // SIGILL, SIGBUS, SIGFPE, SIGSEGV
-				byte* act = stackalloc byte [512];
 				if (sigaction (sig, null, act) != 0)
 					continue;
 				*(int*) (act + SigactionFlagsOffset) |= SA_ONSTACK;

@@ -12,6 +12,27 @@ namespace Android.Database {
 		String = 3,
 		Blob = 4,
 	}
+
+	public partial interface ICursor {
+		int Count {
+			[Register ("getCount", "()I", "")] get;
+		}
+
+		[Register ("close", "()V", "")]
+		void Close ();
+
+		[Register ("getLong", "(I)J", "")]
+		long GetLong (int columnIndex);
+
+		[Register ("getString", "(I)Ljava/lang/String;", "")]
+		string? GetString (int columnIndex);
+
+		[Register ("moveToNext", "()Z", "")]
+		bool MoveToNext ();
+
+		[Register ("requery", "()Z", "")]
+		bool Requery ();
+	}
 }
 
 namespace Android.OS {
@@ -43,7 +64,7 @@ namespace Java.Lang {
 namespace Java.Lang.Annotation {
 	[Register ("java/lang/annotation/Annotation", "", "")]
 	public interface IAnnotation : IJavaObject, IJavaPeerable {
-		[Register ("annotationType", "()Ljava/lang/Class;", "")]
+		[Register ("annotationType", "()Ljava/lang/Class;", "GetAnnotationTypeHandler:Java.Lang.Annotation.IAnnotationInvoker, Mono.Android")]
 		Java.Lang.Class AnnotationType ();
 
 		[Register ("equals", "(Ljava/lang/Object;)Z", "")]
@@ -54,6 +75,17 @@ namespace Java.Lang.Annotation {
 
 		[Register ("toString", "()Ljava/lang/String;", "")]
 		string ToString ();
+	}
+
+	// Only the connector that Java's annotationType () on the proxy of a managed annotation reaches
+	// (the proxy answers equals/hashCode/toString itself).
+	internal static class IAnnotationInvoker {
+		static Delegate cb_annotationType;
+		static Delegate GetAnnotationTypeHandler () =>
+			cb_annotationType ??= JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_AnnotationType);
+
+		static IntPtr n_AnnotationType (IntPtr jnienv, IntPtr native__this) =>
+			JNIEnv.ToLocalJniHandle (Java.Lang.Object.GetObject<IAnnotation> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).AnnotationType ());
 	}
 }
 

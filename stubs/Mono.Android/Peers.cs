@@ -212,11 +212,13 @@ namespace Android.Runtime {
 			}
 		}
 
+		// The proxy may outlive its managed object: its handle stays valid and finds nothing.
 		internal static void Forget (object self)
 		{
 			if (handles.TryGetValue (self, out var h)) {
 				handles.Remove (self);
-				((GCHandle) h).Free ();
+				var target = (GCHandle) h;
+				target.Target = null;
 			}
 		}
 

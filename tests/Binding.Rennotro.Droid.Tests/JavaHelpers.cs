@@ -72,5 +72,16 @@ namespace Binding.Rennotro.Droid.Tests {
 		public static JValue Str (string s) => new JValue (JNIEnv.NewString (s));
 
 		public static JValue Bytes (byte [] b) => new JValue (JNIEnv.NewArray (b));
+
+		// A static field of an object type, e.g. an algorithm OID constant.
+		public static T Static<T> (string cls, string name, string sig) where T : class, IJavaObject
+		{
+			IntPtr c = JNIEnv.FindClass (cls);
+			try {
+				return Java.Lang.Object.GetObject<T> (JNIEnv.GetStaticObjectField (c, JNIEnv.GetStaticFieldID (c, name, sig)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (c);
+			}
+		}
 	}
 }
