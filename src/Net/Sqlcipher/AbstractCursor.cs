@@ -49,6 +49,32 @@ namespace Net.Sqlcipher {
 			[Register ("getCount", "()I", "GetGetCountHandler")] get;
 		}
 
+		static Delegate cb_close;
+#pragma warning disable 0169
+		static Delegate GetCloseHandler ()
+		{
+			if (cb_close == null)
+				cb_close = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_Close);
+			return cb_close;
+		}
+
+		static void n_Close (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Net.Sqlcipher.AbstractCursor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.Close ();
+		}
+#pragma warning restore 0169
+
+		[Register ("close", "()V", "GetCloseHandler")]
+		public virtual unsafe void Close ()
+		{
+			const string __id = "close.()V";
+			try {
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+			} finally {
+			}
+		}
+
 		static Delegate cb_getColumnNames;
 #pragma warning disable 0169
 		static Delegate GetGetColumnNamesHandler ()
@@ -219,5 +245,57 @@ namespace Net.Sqlcipher {
 
 		[Register ("isNull", "(I)Z", "GetIsNull_IHandler")]
 		public abstract bool IsNull (int p0);
+
+		static Delegate cb_moveToNext;
+#pragma warning disable 0169
+		static Delegate GetMoveToNextHandler ()
+		{
+			if (cb_moveToNext == null)
+				cb_moveToNext = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_MoveToNext);
+			return cb_moveToNext;
+		}
+
+		static bool n_MoveToNext (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Net.Sqlcipher.AbstractCursor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.MoveToNext ();
+		}
+#pragma warning restore 0169
+
+		[Register ("moveToNext", "()Z", "GetMoveToNextHandler")]
+		public virtual unsafe bool MoveToNext ()
+		{
+			const string __id = "moveToNext.()Z";
+			try {
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
+			} finally {
+			}
+		}
+
+		static Delegate cb_requery;
+#pragma warning disable 0169
+		static Delegate GetRequeryHandler ()
+		{
+			if (cb_requery == null)
+				cb_requery = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_Requery);
+			return cb_requery;
+		}
+
+		static bool n_Requery (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Net.Sqlcipher.AbstractCursor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.Requery ();
+		}
+#pragma warning restore 0169
+
+		[Register ("requery", "()Z", "GetRequeryHandler")]
+		public virtual unsafe bool Requery ()
+		{
+			const string __id = "requery.()Z";
+			try {
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
+			} finally {
+			}
+		}
 	}
 }
