@@ -29,21 +29,19 @@ namespace Binding.Rennotro.Droid.Tests {
 
 		// Raw JNI for inputs the binding does not bind.
 		static T Make<T> (string cls, string value) where T : class, IJavaObject => Jni.New<T> (cls, "(Ljava/lang/String;)V", Jni.Str (value));
-		static AsymmetricKeyParameter Param (IKey key) => Jni.CallStatic<AsymmetricKeyParameter> ("org/spongycastle/crypto/util/" + (key is IPrivateKey ? "Private" : "Public") + "KeyFactory",
-			"createKey", "([B)Lorg/spongycastle/crypto/params/AsymmetricKeyParameter;", Jni.Bytes (key.GetEncoded ()));
 		static bool SignatureValid (IJavaObject signed, IContentVerifierProvider provider) =>
 			Jni.CallBool (signed, "isSignatureValid", "(Lorg/spongycastle/operator/ContentVerifierProvider;)Z", new JValue (provider));
 		static IContentSigner BcRsaSigner (IPrivateKey key)
 		{
 			var sigAlg = new JcaContentSignerBuilder ("SHA256withRSA").Build (key).AlgorithmIdentifier;
-			return new BcRSAContentSignerBuilder (sigAlg, new DefaultDigestAlgorithmIdentifierFinder ().Find (sigAlg)).Build (Param (key));
+			return new BcRSAContentSignerBuilder (sigAlg, new DefaultDigestAlgorithmIdentifierFinder ().Find (sigAlg)).Build (Fixtures.Param (key));
 		}
 
 		static X509Certificate Issue (X509Certificate issuer, string subject, long serial, IPublicKey key, IContentSigner signer, byte [] ski = null)
 		{
 			var builder = new JcaX509v3CertificateBuilder (issuer, new BigInteger (serial.ToString ()), Before, After, new X500Principal (subject), key);
 			if (ski != null)
-				builder.AddExtension (Make<ASN1ObjectIdentifier> ("org/spongycastle/asn1/ASN1ObjectIdentifier", "2.5.29.14"), false, ski);
+				builder.AddExtension (Fixtures.Oid ("2.5.29.14"), false, ski);
 			return Fixtures.ToCertificate (builder.Build (signer));
 		}
 
@@ -98,7 +96,7 @@ namespace Binding.Rennotro.Droid.Tests {
 				new JValue (Make<X500Name> ("org/spongycastle/asn1/x500/X500Name", "CN=Attribute Authority")));
 			var role = Java.Lang.Object.GetObject<IASN1Encodable> (Jni.NewLocal ("org/spongycastle/asn1/DERUTF8String", "(Ljava/lang/String;)V", Jni.Str ("admin")), JniHandleOwnership.TransferLocalRef);
 			var attributeCert = new X509v2AttributeCertificateBuilder (holder, issuer, new BigInteger ("5"), Before, After)
-				.AddAttribute (Make<ASN1ObjectIdentifier> ("org/spongycastle/asn1/ASN1ObjectIdentifier", "2.5.24.72"), role)
+				.AddAttribute (Fixtures.Oid ("2.5.24.72"), role)
 				.Build (new JcaContentSignerBuilder ("SHA256withRSA").Build (Fixtures.Rsa.Private));
 
 			byte [] encoded = Jni.CallBytes (attributeCert, "getEncoded");
@@ -118,7 +116,7 @@ namespace Binding.Rennotro.Droid.Tests {
 				.Build (new JcaContentSignerBuilder ("SHA256withRSA").Build (Fixtures.Rsa.Private));
 			Assert.Equal ("CN=Requester", Jni.Call<Java.Lang.Object> (request, "getSubject", "()Lorg/spongycastle/asn1/x500/X500Name;").ToString ());
 			Assert.True (SignatureValid (request, new JcaContentVerifierProviderBuilder ().Build (Fixtures.Rsa.Public)));
-			Assert.True (SignatureValid (request, new BcRSAContentVerifierProviderBuilder (new DefaultDigestAlgorithmIdentifierFinder ()).Build (Param (Fixtures.Rsa.Public))));
+			Assert.True (SignatureValid (request, new BcRSAContentVerifierProviderBuilder (new DefaultDigestAlgorithmIdentifierFinder ()).Build (Fixtures.Param (Fixtures.Rsa.Public))));
 			Assert.False (SignatureValid (request, new JcaContentVerifierProviderBuilder ().Build (Other.Value.Public)));
 		}
 
@@ -128,9 +126,9 @@ namespace Binding.Rennotro.Droid.Tests {
 			var dsa = Fixtures.NewKeyPair ("DSA", 2048);
 			var finder = new DefaultDigestAlgorithmIdentifierFinder ();
 			var cases = new (KeyPair keys, string algorithm, IContentVerifierProvider bc) [] {
-				(Fixtures.Rsa, "SHA256withRSA", new BcRSAContentVerifierProviderBuilder (finder).Build (Param (Fixtures.Rsa.Public))),
-				(Fixtures.Ec, "SHA256withECDSA", new BcECContentVerifierProviderBuilder (finder).Build (Param (Fixtures.Ec.Public))),
-				(dsa, "SHA256withDSA", new BcDSAContentVerifierProviderBuilder (finder).Build (Param (dsa.Public))),
+				(Fixtures.Rsa, "SHA256withRSA", new BcRSAContentVerifierProviderBuilder (finder).Build (Fixtures.Param (Fixtures.Rsa.Public))),
+				(Fixtures.Ec, "SHA256withECDSA", new BcECContentVerifierProviderBuilder (finder).Build (Fixtures.Param (Fixtures.Ec.Public))),
+				(dsa, "SHA256withDSA", new BcDSAContentVerifierProviderBuilder (finder).Build (Fixtures.Param (dsa.Public))),
 			};
 			foreach (var (keys, algorithm, bc) in cases) {
 				var signer = new JcaContentSignerBuilder (algorithm).Build (keys.Private);

@@ -32,14 +32,11 @@ namespace Binding.Rennotro.Droid.Tests {
 			JNIEnv.CallStaticIntMethod (security, JNIEnv.GetStaticMethodID (security, "addProvider", "(Ljava/security/Provider;)I"), &provider);
 		}
 
-		static ASN1ObjectIdentifier Oid (string id) => Jni.New<ASN1ObjectIdentifier> ("org/spongycastle/asn1/ASN1ObjectIdentifier", "(Ljava/lang/String;)V", Jni.Str (id));
-		static AlgorithmIdentifier AlgId (string id) => Jni.New<AlgorithmIdentifier> ("org/spongycastle/asn1/x509/AlgorithmIdentifier", "(Lorg/spongycastle/asn1/ASN1ObjectIdentifier;)V", new JValue (Oid (id)));
+		static AlgorithmIdentifier AlgId (string id) => Jni.New<AlgorithmIdentifier> ("org/spongycastle/asn1/x509/AlgorithmIdentifier", "(Lorg/spongycastle/asn1/ASN1ObjectIdentifier;)V", new JValue (Fixtures.Oid (id)));
 		static KeyParameter KeyParam (byte [] key) => Jni.New<KeyParameter> ("org/spongycastle/crypto/params/KeyParameter", "([B)V", Jni.Bytes (key));
 		static Javax.Crypto.ISecretKey Secret (byte [] key) => Jni.New<Javax.Crypto.ISecretKey> ("javax/crypto/spec/SecretKeySpec", "([BLjava/lang/String;)V", Jni.Bytes (key), Jni.Str ("AES"));
-		static AsymmetricKeyParameter Param (IKey key) => Jni.CallStatic<AsymmetricKeyParameter> ("org/spongycastle/crypto/util/" + (key is IPrivateKey ? "PrivateKeyFactory" : "PublicKeyFactory"),
-			"createKey", "([B)Lorg/spongycastle/crypto/params/AsymmetricKeyParameter;", Jni.Bytes (key.GetEncoded ()));
 		static T Build<T> (string builder, string oid, string type) where T : class, IJavaObject =>
-			Jni.Call<T> (Jni.New<JObject> ("org/spongycastle/cms/jcajce/" + builder, "(Lorg/spongycastle/asn1/ASN1ObjectIdentifier;)V", new JValue (Oid (oid))), "build", "()Lorg/spongycastle/operator/" + type + ";");
+			Jni.Call<T> (Jni.New<JObject> ("org/spongycastle/cms/jcajce/" + builder, "(Lorg/spongycastle/asn1/ASN1ObjectIdentifier;)V", new JValue (Fixtures.Oid (oid))), "build", "()Lorg/spongycastle/operator/" + type + ";");
 
 		static JObject KeyTrans () => new BcRSAKeyTransRecipientInfoGenerator (Fixtures.SelfSignedHolder (Fixtures.Rsa));
 		static KeyAgreeRecipientInfoGenerator KeyAgree ()
@@ -47,7 +44,7 @@ namespace Binding.Rennotro.Droid.Tests {
 			KeyPair sender = Fixtures.NewKeyPair ("EC", 256);
 			var generator = Jni.New<KeyAgreeRecipientInfoGenerator> ("org/spongycastle/cms/jcajce/JceKeyAgreeRecipientInfoGenerator",
 				"(Lorg/spongycastle/asn1/ASN1ObjectIdentifier;Ljava/security/PrivateKey;Ljava/security/PublicKey;Lorg/spongycastle/asn1/ASN1ObjectIdentifier;)V",
-				new JValue (Oid ("1.3.133.16.840.63.0.2")), new JValue (sender.Private), new JValue (sender.Public), new JValue (Oid (Aes128Wrap)));
+				new JValue (Fixtures.Oid ("1.3.133.16.840.63.0.2")), new JValue (sender.Private), new JValue (sender.Public), new JValue (Fixtures.Oid (Aes128Wrap)));
 			JNIEnv.DeleteLocalRef (Jni.Call (generator, "addRecipient", "(Ljava/security/cert/X509Certificate;)Lorg/spongycastle/cms/jcajce/JceKeyAgreeRecipientInfoGenerator;",
 				new JValue (Fixtures.SelfSigned (Fixtures.Ec, signatureAlgorithm: "SHA256withECDSA"))));
 			return generator;
@@ -83,11 +80,11 @@ namespace Binding.Rennotro.Droid.Tests {
 		{
 			byte [] cms = Envelope (KeyTrans ());
 			Assert.Equal (Plain, Open (cms, 0, new JceKeyTransEnvelopedRecipient (Fixtures.Rsa.Private)));
-			Assert.Equal (Plain, Open (cms, 0, new BcRSAKeyTransEnvelopedRecipient (Param (Fixtures.Rsa.Private))));
+			Assert.Equal (Plain, Open (cms, 0, new BcRSAKeyTransEnvelopedRecipient (Fixtures.Param (Fixtures.Rsa.Private))));
 			var parser = new CMSEnvelopedDataParser (cms);
 			AlgorithmParameters iv = new JceAlgorithmIdentifierConverter ().GetAlgorithmParameters (parser.ContentEncryptionAlgorithm);
 			Assert.Equal (parser.GetEncryptionAlgParams (), Jni.CallBytes (iv, "getEncoded"));
-			Assert.True (Jni.CallBool (new JcaAlgorithmParametersConverter ().GetAlgorithmIdentifier (Oid (Aes128Cbc), iv), "equals", "(Ljava/lang/Object;)Z", new JValue (parser.ContentEncryptionAlgorithm)));
+			Assert.True (Jni.CallBool (new JcaAlgorithmParametersConverter ().GetAlgorithmIdentifier (Fixtures.Oid (Aes128Cbc), iv), "equals", "(Ljava/lang/Object;)Z", new JValue (parser.ContentEncryptionAlgorithm)));
 		}
 
 		[Fact]
@@ -105,7 +102,7 @@ namespace Binding.Rennotro.Droid.Tests {
 		[Fact]
 		public void PasswordRecipientDecryptsEnvelopedData ()
 		{
-			byte [] cms = Envelope (new BcPasswordRecipientInfoGenerator (Oid (Aes128Cbc), Password));
+			byte [] cms = Envelope (new BcPasswordRecipientInfoGenerator (Fixtures.Oid (Aes128Cbc), Password));
 			Assert.Equal (Plain, Open (cms, 0, PasswordRecipient (Password)));
 		}
 
@@ -134,7 +131,7 @@ namespace Binding.Rennotro.Droid.Tests {
 		[Fact]
 		public void AuthenticatedDataChecksOutForEachRecipient ()
 		{
-			var (data, infos) = Parse (Authenticate (KeyTrans (), KeyAgree (), new BcPasswordRecipientInfoGenerator (Oid (Aes128Cbc), Password)));
+			var (data, infos) = Parse (Authenticate (KeyTrans (), KeyAgree (), new BcPasswordRecipientInfoGenerator (Fixtures.Oid (Aes128Cbc), Password)));
 			IJavaObject [] recipients = { new JceKeyTransAuthenticatedRecipient (Fixtures.Rsa.Private),
 				new JceKeyAgreeAuthenticatedRecipient (Fixtures.Ec.Private), new JcePasswordAuthenticatedRecipient (Password) };
 			for (int i = 0; i < recipients.Length; i++) {
@@ -147,7 +144,7 @@ namespace Binding.Rennotro.Droid.Tests {
 		public void WrongKeyPasswordOrTamperedContentFails ()
 		{
 			Assert.ThrowsAny<CMSException> (() => Open (Envelope (KeyTrans ()), 0, new JceKeyTransEnvelopedRecipient (Fixtures.NewKeyPair ("RSA", 1024).Private)));
-			Assert.ThrowsAny<CMSException> (() => Open (Envelope (new BcPasswordRecipientInfoGenerator (Oid (Aes128Cbc), Password)), 0, PasswordRecipient ("wrong".ToCharArray ())));
+			Assert.ThrowsAny<CMSException> (() => Open (Envelope (new BcPasswordRecipientInfoGenerator (Fixtures.Oid (Aes128Cbc), Password)), 0, PasswordRecipient ("wrong".ToCharArray ())));
 
 			byte [] cms = Authenticate (KeyTrans ());
 			cms [cms.AsSpan ().IndexOf (Plain)] ^= 1;
@@ -174,8 +171,8 @@ namespace Binding.Rennotro.Droid.Tests {
 			Assert.Equal (Cek, RoundTrip (new BcSymmetricKeyWrapper (AlgId (Aes128Wrap), engine, KeyParam (Kek)).GenerateWrappedKey,
 				new BcSymmetricKeyUnwrapper (AlgId (Aes128Wrap), engine, KeyParam (Kek)).GenerateUnwrappedKey));
 			Assert.Equal (Cek, RoundTrip (new JceSymmetricKeyWrapper (Secret (Kek)).GenerateWrappedKey, new JceSymmetricKeyUnwrapper (AlgId (Aes128Wrap), Secret (Kek)).GenerateUnwrappedKey));
-			Assert.Equal (Cek, RoundTrip (new BcRSAAsymmetricKeyWrapper (rsa, Param (Fixtures.Rsa.Public)).GenerateWrappedKey, new BcRSAAsymmetricKeyUnwrapper (rsa, Param (Fixtures.Rsa.Private)).GenerateUnwrappedKey));
-			Assert.Equal (Cek, RoundTrip (new BcRSAAsymmetricKeyWrapper (rsa, Param (Fixtures.Rsa.Public)).GenerateWrappedKey, new JceAsymmetricKeyUnwrapper (rsa, Fixtures.Rsa.Private).GenerateUnwrappedKey));
+			Assert.Equal (Cek, RoundTrip (new BcRSAAsymmetricKeyWrapper (rsa, Fixtures.Param (Fixtures.Rsa.Public)).GenerateWrappedKey, new BcRSAAsymmetricKeyUnwrapper (rsa, Fixtures.Param (Fixtures.Rsa.Private)).GenerateUnwrappedKey));
+			Assert.Equal (Cek, RoundTrip (new BcRSAAsymmetricKeyWrapper (rsa, Fixtures.Param (Fixtures.Rsa.Public)).GenerateWrappedKey, new JceAsymmetricKeyUnwrapper (rsa, Fixtures.Rsa.Private).GenerateUnwrappedKey));
 			Assert.Equal (128, DefaultSecretKeySizeProvider.Instance.GetKeySize (AlgId (Aes128Cbc)));
 		}
 	}

@@ -30,8 +30,6 @@ namespace Binding.Rennotro.Droid.Tests {
 		static readonly X509Certificate EcCert = Fixtures.SelfSigned (Fixtures.Ec, "CN=EC", 2, "SHA256withECDSA");
 		static readonly Lazy<byte []> Signed = new Lazy<byte []> (SignStream);
 
-		static void AddSigner (CMSSignedGenerator generator, SignerInfoGenerator signer) =>
-			Jni.CallVoid (generator, "addSignerInfoGenerator", "(Lorg/spongycastle/cms/SignerInfoGenerator;)V", new JValue (signer.Handle));
 
 		static IStore Store (params Java.Lang.Object [] certificates) =>
 			Jni.New<IStore> ("org/spongycastle/cert/jcajce/JcaCertStore", "(Ljava/util/Collection;)V", new JValue (JavaList.ToLocalJniHandle (certificates)));
@@ -45,7 +43,7 @@ namespace Binding.Rennotro.Droid.Tests {
 		static CMSSignedDataGenerator Generator (SignerInfoGenerator signer)
 		{
 			var generator = new CMSSignedDataGenerator ();
-			AddSigner (generator, signer);
+			Fixtures.AddSigner (generator, signer);
 			return generator;
 		}
 
@@ -61,8 +59,8 @@ namespace Binding.Rennotro.Droid.Tests {
 		static byte [] SignStream ()
 		{
 			var generator = new CMSSignedDataStreamGenerator ();
-			AddSigner (generator, new JcaSignerInfoGeneratorBuilder (Digests).Build (new JcaContentSignerBuilder ("SHA256withRSA").Build (Fixtures.Rsa.Private), RsaHolder));
-			AddSigner (generator, new JcaSimpleSignerInfoGeneratorBuilder ().Build ("SHA256withECDSA", Fixtures.Ec.Private, EcCert));
+			Fixtures.AddSigner (generator, new JcaSignerInfoGeneratorBuilder (Digests).Build (new JcaContentSignerBuilder ("SHA256withRSA").Build (Fixtures.Rsa.Private), RsaHolder));
+			Fixtures.AddSigner (generator, new JcaSimpleSignerInfoGeneratorBuilder ().Build ("SHA256withECDSA", Fixtures.Ec.Private, EcCert));
 			Jni.CallVoid (generator, "addCertificates", "(Lorg/spongycastle/util/Store;)V", new JValue (Store (RsaHolder, EcCert).Handle));
 			var output = new MemoryStream ();
 			using (var stream = generator.Open (output, true))
@@ -108,7 +106,7 @@ namespace Binding.Rennotro.Droid.Tests {
 		[Fact]
 		public void OneStepSignatureCarriesGeneratedAttributes ()
 		{
-			var type = Jni.New<ASN1ObjectIdentifier> ("org/spongycastle/asn1/ASN1ObjectIdentifier", "(Ljava/lang/String;)V", Jni.Str ("1.2.3.4"));
+			var type = Fixtures.Oid ("1.2.3.4");
 			var table = Jni.Call<AttributeTable> (Jni.New<AttributeTable> ("org/spongycastle/asn1/cms/AttributeTable", "(Ljava/util/Hashtable;)V", new JValue (Jni.NewLocal ("java/util/Hashtable", "()V"))),
 				"add", "(Lorg/spongycastle/asn1/ASN1ObjectIdentifier;Lorg/spongycastle/asn1/ASN1Encodable;)Lorg/spongycastle/asn1/cms/AttributeTable;",
 				new JValue (type.Handle), new JValue (Jni.NewLocal ("org/spongycastle/asn1/DERUTF8String", "(Ljava/lang/String;)V", Jni.Str ("tag"))));
@@ -143,7 +141,7 @@ namespace Binding.Rennotro.Droid.Tests {
 			CMSConfig.SetSigningEncryptionAlgorithmMapping ("1.2.840.113549.1.1.1", "RSA");
 			Assert.Throws<Java.Lang.IllegalArgumentException> (() => CMSConfig.SetSigningDigestAlgorithmMapping ("not an oid", "SHA256"));
 			var jca = new JcaContentSignerBuilder ("SHA256withRSA").Build (Fixtures.Rsa.Private);
-			var key = Jni.CallStatic<AsymmetricKeyParameter> ("org/spongycastle/crypto/util/PrivateKeyFactory", "createKey", "([B)Lorg/spongycastle/crypto/params/AsymmetricKeyParameter;", Jni.Bytes (Fixtures.Rsa.Private.GetEncoded ()));
+			var key = Fixtures.Param (Fixtures.Rsa.Private);
 			var bc = new BcRSAContentSignerBuilder (jca.AlgorithmIdentifier, new DefaultDigestAlgorithmIdentifierFinder ().Find (jca.AlgorithmIdentifier));
 			var direct = bc.Build (key);
 			var bcStream = Jni.Call<BcSignerOutputStream> (direct, "getOutputStream", "()Ljava/io/OutputStream;");

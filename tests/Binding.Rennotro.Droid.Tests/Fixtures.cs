@@ -3,8 +3,12 @@ using System;
 using System.Linq;
 using Java.Security;
 using Java.Security.Cert;
+using Android.Runtime;
 using Javax.Security.Auth.X500;
+using Org.Spongycastle.Asn1;
 using Org.Spongycastle.Cert;
+using Org.Spongycastle.Cms;
+using Org.Spongycastle.Crypto.Params;
 using Org.Spongycastle.Cert.Jcajce;
 using Org.Spongycastle.Operator.Jcajce;
 
@@ -36,6 +40,16 @@ namespace Binding.Rennotro.Droid.Tests {
 
 		public static X509Certificate ToCertificate (X509CertificateHolder holder) =>
 			(X509Certificate) new JcaCertStoreBuilder ().AddCertificate (holder).Build ().GetCertificates (new X509CertSelector ()).Single ();
+
+		public static ASN1ObjectIdentifier Oid (string id) => Jni.New<ASN1ObjectIdentifier> ("org/spongycastle/asn1/ASN1ObjectIdentifier", "(Ljava/lang/String;)V", Jni.Str (id));
+
+		// Bouncy Castle's lightweight parameters for a JCA key.
+		public static AsymmetricKeyParameter Param (IKey key) => Jni.CallStatic<AsymmetricKeyParameter> ("org/spongycastle/crypto/util/" + (key is IPrivateKey ? "Private" : "Public") + "KeyFactory",
+			"createKey", "([B)Lorg/spongycastle/crypto/params/AsymmetricKeyParameter;", Jni.Bytes (key.GetEncoded ()));
+
+		// CMSSignedGenerator.addSignerInfoGenerator is not bound.
+		public static void AddSigner (CMSSignedGenerator generator, SignerInfoGenerator signer) =>
+			Jni.CallVoid (generator, "addSignerInfoGenerator", "(Lorg/spongycastle/cms/SignerInfoGenerator;)V", new JValue (signer.Handle));
 
 		public static X509Certificate SelfSigned (KeyPair keys, string name = "CN=Test, O=Security", long serial = 1, string signatureAlgorithm = "SHA256withRSA") =>
 			ToCertificate (SelfSignedHolder (keys, name, serial, signatureAlgorithm));

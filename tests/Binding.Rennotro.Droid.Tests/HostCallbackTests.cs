@@ -22,7 +22,7 @@ namespace Binding.Rennotro.Droid.Tests {
 		// An app's content to sign: Java writes it out through Write.
 		class TypedText : Java.Lang.Object, ICMSTypedData {
 			public Java.Lang.Object Content => new Java.Lang.Object (JNIEnv.NewArray (Text), JniHandleOwnership.TransferLocalRef);
-			public ASN1ObjectIdentifier ContentType => Jni.New<ASN1ObjectIdentifier> ("org/spongycastle/asn1/ASN1ObjectIdentifier", "(Ljava/lang/String;)V", Jni.Str ("1.2.840.113549.1.7.1"));
+			public ASN1ObjectIdentifier ContentType => Fixtures.Oid ("1.2.840.113549.1.7.1");
 			public void Write (Stream stream) => stream.Write (Text, 0, Text.Length);
 		}
 
@@ -39,7 +39,7 @@ namespace Binding.Rennotro.Droid.Tests {
 				builder.SetSignedAttributeGenerator (attributes);
 			var signer = builder.Build (new JcaContentSignerBuilder ("SHA256withRSA").Build (Fixtures.Rsa.Private), Fixtures.SelfSignedHolder (Fixtures.Rsa));
 			var generator = new CMSSignedDataGenerator ();
-			Jni.CallVoid (generator, "addSignerInfoGenerator", "(Lorg/spongycastle/cms/SignerInfoGenerator;)V", new JValue (signer.Handle));
+			Fixtures.AddSigner (generator, signer);
 			return generator.Generate (new TypedText (), true);
 		}
 

@@ -30,7 +30,6 @@ namespace Binding.Rennotro.Droid.Tests {
 		static readonly IDigestCalculatorProvider Digests = new JcaDigestCalculatorProviderBuilder ().Build ();
 		static readonly Lazy<X509Certificate> Tsa = new Lazy<X509Certificate> (TsaCertificate);
 
-		static ASN1ObjectIdentifier Oid (string id) => Jni.New<ASN1ObjectIdentifier> ("org/spongycastle/asn1/ASN1ObjectIdentifier", "(Ljava/lang/String;)V", Jni.Str (id));
 
 		static IDigestCalculator Sha256Calculator () => Digests.Get (new DefaultDigestAlgorithmIdentifierFinder ().Find ("SHA-256"));
 
@@ -48,13 +47,13 @@ namespace Binding.Rennotro.Droid.Tests {
 				.GetObjectValue ("id_kp_timeStamping.Lorg/spongycastle/asn1/x509/KeyPurposeId;").Handle;
 			var usage = Jni.New<IASN1Encodable> ("org/spongycastle/asn1/x509/ExtendedKeyUsage", "(Lorg/spongycastle/asn1/x509/KeyPurposeId;)V", new JValue (timeStamping));
 			var builder = new JcaX509v3CertificateBuilder (name, new BigInteger ("7"), new Date (Fixtures.Now - 60000), new Date (Fixtures.Now + 86400000L), name, Fixtures.Rsa.Public);
-			builder.AddExtension (Oid ("2.5.29.37"), true, usage);
+			builder.AddExtension (Fixtures.Oid ("2.5.29.37"), true, usage);
 			return Fixtures.ToCertificate (builder.Build (new JcaContentSignerBuilder ("SHA256withRSA").Build (Fixtures.Rsa.Private)));
 		}
 
 		static TimeStampTokenGenerator TokenGenerator () =>
 			new TimeStampTokenGenerator (new JcaSignerInfoGeneratorBuilder (Digests).Build (new JcaContentSignerBuilder ("SHA256withRSA").Build (Fixtures.Rsa.Private), Tsa.Value),
-				Sha256Calculator (), Oid (Policy));
+				Sha256Calculator (), Fixtures.Oid (Policy));
 
 		static TimeStampRequest Request (byte [] imprint, string algorithm = Sha256)
 		{
@@ -97,7 +96,7 @@ namespace Binding.Rennotro.Droid.Tests {
 		[Fact]
 		public void ResponseGeneratorGrantsRejectsAndFails ()
 		{
-			var generator = new TimeStampResponseGenerator (TokenGenerator (), new [] { Sha256 }, new [] { Oid (Policy) }, new string [0]);
+			var generator = new TimeStampResponseGenerator (TokenGenerator (), new [] { Sha256 }, new [] { Fixtures.Oid (Policy) }, new string [0]);
 			var request = Request (Digest (Sha256Calculator (), Data));
 			var granted = generator.Generate (request, new BigInteger ("1"), new Date (Fixtures.Now));
 			Assert.Equal (0, Status (granted));
