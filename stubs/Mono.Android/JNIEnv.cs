@@ -113,8 +113,6 @@ namespace Android.Runtime {
 
 		// Object creation
 
-		public static IntPtr AllocObject (IntPtr jclass) => Checked (((delegate* unmanaged<IntPtr, IntPtr, IntPtr>) F [27]) (E, jclass));
-
 		public static IntPtr NewObject (IntPtr jclass, IntPtr jmethod, JValue* parms) =>
 			Checked (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, IntPtr>) F [30]) (E, jclass, jmethod, parms));
 
@@ -170,14 +168,6 @@ namespace Android.Runtime {
 			return r;
 		}
 
-		public static char CallCharMethod (IntPtr jobject, IntPtr jmethod) => CallCharMethod (jobject, jmethod, null);
-		public static char CallCharMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)
-		{
-			ushort r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, ushort>) F [45]) (E, jobject, jmethod, parms);
-			CheckException ();
-			return (char) r;
-		}
-
 		public static short CallShortMethod (IntPtr jobject, IntPtr jmethod) => CallShortMethod (jobject, jmethod, null);
 		public static short CallShortMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)
 		{
@@ -198,22 +188,6 @@ namespace Android.Runtime {
 		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)
 		{
 			long r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, long>) F [54]) (E, jobject, jmethod, parms);
-			CheckException ();
-			return r;
-		}
-
-		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod) => CallFloatMethod (jobject, jmethod, null);
-		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)
-		{
-			float r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, float>) F [57]) (E, jobject, jmethod, parms);
-			CheckException ();
-			return r;
-		}
-
-		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod) => CallDoubleMethod (jobject, jmethod, null);
-		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)
-		{
-			double r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, double>) F [60]) (E, jobject, jmethod, parms);
 			CheckException ();
 			return r;
 		}
@@ -239,12 +213,6 @@ namespace Android.Runtime {
 			int r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, int>) F [131]) (E, jclass, jmethod, parms);
 			CheckException ();
 			return r;
-		}
-
-		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms)
-		{
-			((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, void>) F [143]) (E, jclass, jmethod, parms);
-			CheckException ();
 		}
 
 		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID) =>
@@ -324,12 +292,6 @@ namespace Android.Runtime {
 			fixed (int* p = array) return NewPrimitive (179, 211, p, array.Length);
 		}
 
-		public static IntPtr NewArray (long [] array)
-		{
-			if (array == null) return IntPtr.Zero;
-			fixed (long* p = array) return NewPrimitive (180, 212, p, array.Length);
-		}
-
 		public static IntPtr NewArray (short [] array)
 		{
 			if (array == null) return IntPtr.Zero;
@@ -360,14 +322,12 @@ namespace Android.Runtime {
 		public static void CopyArray (bool [] src, IntPtr dest) { fixed (bool* p = src) SetRegion (207, dest, p, src.Length); }
 		public static void CopyArray (char [] src, IntPtr dest) { fixed (char* p = src) SetRegion (209, dest, p, src.Length); }
 		public static void CopyArray (int [] src, IntPtr dest) { fixed (int* p = src) SetRegion (211, dest, p, src.Length); }
-		public static void CopyArray (long [] src, IntPtr dest) { fixed (long* p = src) SetRegion (212, dest, p, src.Length); }
 		public static void CopyArray (short [] src, IntPtr dest) { fixed (short* p = src) SetRegion (210, dest, p, src.Length); }
 
 		public static void CopyArray (IntPtr src, byte [] dest) { fixed (byte* p = dest) GetRegion (200, src, p, dest.Length); }
 		public static void CopyArray (IntPtr src, bool [] dest) { fixed (bool* p = dest) GetRegion (199, src, p, dest.Length); }
 		public static void CopyArray (IntPtr src, char [] dest) { fixed (char* p = dest) GetRegion (201, src, p, dest.Length); }
 		public static void CopyArray (IntPtr src, int [] dest) { fixed (int* p = dest) GetRegion (203, src, p, dest.Length); }
-		public static void CopyArray (IntPtr src, long [] dest) { fixed (long* p = dest) GetRegion (204, src, p, dest.Length); }
 		public static void CopyArray (IntPtr src, short [] dest) { fixed (short* p = dest) GetRegion (202, src, p, dest.Length); }
 
 		internal static IntPtr GetObjectArrayElement (IntPtr array, int index) =>
@@ -422,7 +382,6 @@ namespace Android.Runtime {
 				else if (element_type == typeof (bool)) CopyArray (array_ptr, (bool []) result);
 				else if (element_type == typeof (char)) CopyArray (array_ptr, (char []) result);
 				else if (element_type == typeof (int)) CopyArray (array_ptr, (int []) result);
-				else if (element_type == typeof (long)) CopyArray (array_ptr, (long []) result);
 				else if (element_type == typeof (short)) CopyArray (array_ptr, (short []) result);
 				else if (element_type == typeof (string)) CopyArray (array_ptr, (string []) result);
 				else
@@ -441,7 +400,6 @@ namespace Android.Runtime {
 			case "[Z": return typeof (bool);
 			case "[C": return typeof (char);
 			case "[I": return typeof (int);
-			case "[J": return typeof (long);
 			case "[S": return typeof (short);
 			case "[Ljava.lang.String;": return typeof (string);
 			default: return typeof (Java.Lang.Object);

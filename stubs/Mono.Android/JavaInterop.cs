@@ -187,8 +187,6 @@ namespace Java.Interop {
 
 			public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) =>
 				Local (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JniArgumentValue*, IntPtr>) F [116]) (E, m.Class, Id (encodedMember), parameters));
-			public bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) =>
-				Done (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JniArgumentValue*, byte>) F [119]) (E, m.Class, Id (encodedMember), parameters)) != 0;
 			public int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) =>
 				Done (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JniArgumentValue*, int>) F [131]) (E, m.Class, Id (encodedMember), parameters));
 			public long InvokeInt64Method (string encodedMember, JniArgumentValue* parameters) =>
