@@ -10,20 +10,14 @@ namespace Android.Runtime {
 	internal static unsafe class JavaValues {
 		static IntPtr Call (IntPtr target, string cls, string name, string sig, params JValue [] args)
 		{
-			IntPtr c = JNIEnv.FindClass (cls);
-			IntPtr id = JNIEnv.GetMethodID (c, name, sig);
-			JNIEnv.DeleteLocalRef (c);
 			fixed (JValue* p = args)
-				return JNIEnv.CallObjectMethod (target, id, p);
+				return JNIEnv.CallObjectMethod (target, JNIEnv.GetMethodID (cls, name, sig), p);
 		}
 
 		static bool CallBool (IntPtr target, string cls, string name, string sig, params JValue [] args)
 		{
-			IntPtr c = JNIEnv.FindClass (cls);
-			IntPtr id = JNIEnv.GetMethodID (c, name, sig);
-			JNIEnv.DeleteLocalRef (c);
 			fixed (JValue* p = args)
-				return JNIEnv.CallBooleanMethod (target, id, p);
+				return JNIEnv.CallBooleanMethod (target, JNIEnv.GetMethodID (cls, name, sig), p);
 		}
 
 		internal static IntPtr New (string cls) => JNIEnv.StartCreateInstance (cls, "()V");

@@ -54,6 +54,17 @@ namespace Android.Runtime {
 
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => GetId (33, kls, name, signature);
 		public static IntPtr GetStaticMethodID (IntPtr kls, string name, string signature) => GetId (113, kls, name, signature);
+		// An instance method id looked up by class name.
+		internal static IntPtr GetMethodID (string className, string name, string signature)
+		{
+			IntPtr cls = FindClass (className);
+			try {
+				return GetMethodID (cls, name, signature);
+			} finally {
+				DeleteLocalRef (cls);
+			}
+		}
+
 		public static IntPtr GetFieldID (IntPtr kls, string name, string signature) => GetId (94, kls, name, signature);
 		public static IntPtr GetStaticFieldID (IntPtr kls, string name, string signature) => GetId (144, kls, name, signature);
 
@@ -76,11 +87,8 @@ namespace Android.Runtime {
 		static IntPtr class_getName;
 		internal static string GetClassName (IntPtr cls)
 		{
-			if (class_getName == IntPtr.Zero) {
-				IntPtr c = FindClass ("java/lang/Class");
-				class_getName = GetMethodID (c, "getName", "()Ljava/lang/String;");
-				DeleteLocalRef (c);
-			}
+			if (class_getName == IntPtr.Zero)
+				class_getName = GetMethodID ("java/lang/Class", "getName", "()Ljava/lang/String;");
 			return GetString (CallObjectMethod (cls, class_getName), JniHandleOwnership.TransferLocalRef);
 		}
 

@@ -114,9 +114,7 @@ namespace Java.Lang {
 			get {
 				if (handle == IntPtr.Zero)
 					return base.Message;
-				IntPtr cls = JNIEnv.FindClass ("java/lang/Throwable");
-				IntPtr id = JNIEnv.GetMethodID (cls, "getMessage", "()Ljava/lang/String;");
-				JNIEnv.DeleteLocalRef (cls);
+				IntPtr id = JNIEnv.GetMethodID ("java/lang/Throwable", "getMessage", "()Ljava/lang/String;");
 				return JNIEnv.GetString (JNIEnv.CallObjectMethod (handle, id), JniHandleOwnership.TransferLocalRef);
 			}
 		}

@@ -35,9 +35,7 @@ namespace Android.Runtime {
 
 		internal static string JavaToString (IntPtr handle)
 		{
-			IntPtr cls = JNIEnv.FindClass ("java/lang/Object");
-			IntPtr id = JNIEnv.GetMethodID (cls, "toString", "()Ljava/lang/String;");
-			JNIEnv.DeleteLocalRef (cls);
+			IntPtr id = JNIEnv.GetMethodID ("java/lang/Object", "toString", "()Ljava/lang/String;");
 			return JNIEnv.GetString (JNIEnv.CallObjectMethod (handle, id), JniHandleOwnership.TransferLocalRef);
 		}
 
@@ -279,9 +277,7 @@ namespace Android.Runtime {
 		static object Unbox (IntPtr value, char kind)
 		{
 			var p = primitives [kind];
-			IntPtr cls = JNIEnv.FindClass (p.box);
-			IntPtr id = JNIEnv.GetMethodID (cls, p.unbox, "()" + p.sig);
-			JNIEnv.DeleteLocalRef (cls);
+			IntPtr id = JNIEnv.GetMethodID (p.box, p.unbox, "()" + p.sig);
 			var F = JNIEnv.Functions; var E = JNIEnv.Env;
 			object r = kind switch {
 				'Z' => ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, byte>) F [39]) (E, value, id, null) != 0,

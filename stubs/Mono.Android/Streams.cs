@@ -135,12 +135,18 @@ namespace Android.Runtime {
 
 		public IntPtr Handle => handle;
 
-		protected IntPtr Method (string name, string sig)
+		protected IntPtr Method (string name, string sig) => JNIEnv.GetMethodID (javaClass, name, sig);
+
+		// The .NET stream behind one of our adapters comes back as itself.
+		internal static Stream FromJniHandle (IntPtr handle, JniHandleOwnership transfer, Func<Stream> wrap)
 		{
-			IntPtr c = JNIEnv.FindClass (javaClass);
-			IntPtr id = JNIEnv.GetMethodID (c, name, sig);
-			JNIEnv.DeleteLocalRef (c);
-			return id;
+			if (handle == IntPtr.Zero)
+				return null;
+			var own = StreamNatives.Unwrap (handle);
+			if (own == null)
+				return wrap ();
+			JNIEnv.DeleteRef (handle, transfer);
+			return own;
 		}
 
 		public override bool CanSeek => false;
@@ -164,17 +170,8 @@ namespace Android.Runtime {
 	public sealed unsafe class InputStreamInvoker : JavaStream {
 		InputStreamInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer, "java/io/InputStream") { }
 
-		public static Stream FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
-		{
-			if (handle == IntPtr.Zero)
-				return null;
-			var own = StreamNatives.Unwrap (handle);
-			if (own != null) {
-				JNIEnv.DeleteRef (handle, transfer);
-				return own;
-			}
-			return new InputStreamInvoker (handle, transfer);
-		}
+		public static Stream FromJniHandle (IntPtr handle, JniHandleOwnership transfer) =>
+			FromJniHandle (handle, transfer, () => new InputStreamInvoker (handle, transfer));
 
 		public override bool CanRead => true;
 		public override bool CanWrite => false;
@@ -205,17 +202,8 @@ namespace Android.Runtime {
 	public sealed unsafe class OutputStreamInvoker : JavaStream {
 		OutputStreamInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer, "java/io/OutputStream") { }
 
-		public static Stream FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
-		{
-			if (handle == IntPtr.Zero)
-				return null;
-			var own = StreamNatives.Unwrap (handle);
-			if (own != null) {
-				JNIEnv.DeleteRef (handle, transfer);
-				return own;
-			}
-			return new OutputStreamInvoker (handle, transfer);
-		}
+		public static Stream FromJniHandle (IntPtr handle, JniHandleOwnership transfer) =>
+			FromJniHandle (handle, transfer, () => new OutputStreamInvoker (handle, transfer));
 
 		public override bool CanRead => false;
 		public override bool CanWrite => true;
