@@ -23,6 +23,9 @@ namespace Android.Runtime {
 		[DllImport ("libc", EntryPoint = "dlopen")]
 		static extern IntPtr dlopen (string file, int mode);
 
+		[DllImport ("libsqlcipher.so.0")]
+		static extern int sqlite3_status (int op, int* current, int* highwater, int resetFlag);
+
 		[DllImport ("libc", EntryPoint = "sigaction")]
 		static extern int sigaction (int signum, byte* act, byte* oldact);
 
@@ -102,7 +105,21 @@ namespace Android.Runtime {
 			if (rc != 0)
 				throw new InvalidOperationException ("JNI_CreateJavaVM failed: " + rc);
 			UseAlternateSignalStack ();
+			env = newEnv; // this thread is attached; the natives below are bound through it
+			IntPtr debug = JNIEnv.FindClass ("net/sqlcipher/database/SQLiteDebug");
+			JNIEnv.RegisterNatives (debug, "status", "(IZ)I", (IntPtr) (delegate* unmanaged<IntPtr, IntPtr, int, byte, int>) &SQLiteStatus);
+			JNIEnv.DeleteLocalRef (debug);
 			return newVm;
+		}
+
+		// The SQLCipher stand-in's SQLiteDebug.status (op, highWater): sqlite3_status of the engine
+		// loaded above, the counter's current value or its high-water mark.
+		[UnmanagedCallersOnly]
+		static int SQLiteStatus (IntPtr jnienv, IntPtr cls, int op, byte highWater)
+		{
+			int current, highest;
+			sqlite3_status (op, &current, &highest, 0);
+			return highWater != 0 ? highest : current;
 		}
 	}
 }

@@ -109,6 +109,9 @@ namespace Binding.Rennotro.Droid.Tests {
 			var stats = SQLiteDebug.DatabaseInfo.DbStats.Cast<SQLiteDebug.DbStats> ().Single (s => s.DbName == path);
 			Assert.Equal (Compile (db, "PRAGMA page_size").SimpleQueryForLong (), stats.PageSize);
 			Assert.Equal (stats.PageSize * Compile (db, "PRAGMA page_count").SimpleQueryForLong (), stats.DbSize);
+			var pager = new SQLiteDebug.PagerStats ();
+			SQLiteDebug.GetPagerStats (pager);
+			Assert.True (pager.MemoryUsed > 0 && pager.LargestMemAlloc > 0);
 			Assert.InRange (SQLiteDebug.HeapAllocatedSize, 1, SQLiteDebug.HeapSize);
 			Assert.InRange (SQLiteDebug.HeapFreeSize, 1, SQLiteDebug.HeapSize);
 			var pages = new int [3];

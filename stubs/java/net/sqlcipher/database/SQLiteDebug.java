@@ -1,6 +1,7 @@
 // Stand-in for SQLCipher for Android's net.sqlcipher.database.SQLiteDebug on a desktop JVM, written
 // from the binding's callers (Net.Sqlcipher.Database.SQLiteDebug): figures read from the open
-// databases (PRAGMA page_size, page_count, freelist_count), the JVM's Runtime and /proc/self.
+// databases (PRAGMA page_size, page_count, freelist_count), the engine's sqlite3_status, the JVM's
+// Runtime and /proc/self.
 package net.sqlcipher.database;
 
 import java.io.IOException;
@@ -21,6 +22,10 @@ public final class SQLiteDebug {
 
     private static final AtomicInteger CURSORS_FINALIZED = new AtomicInteger();
     private static final int PAGE_KB = 4; // the kernel's base page size, for getHeapDirtyPages
+    // sqlite3_status counters
+    private static final int SQLITE_STATUS_MEMORY_USED = 0;
+    private static final int SQLITE_STATUS_PAGECACHE_OVERFLOW = 2;
+    private static final int SQLITE_STATUS_MALLOC_SIZE = 5;
 
     public SQLiteDebug() {
     }
@@ -30,10 +35,9 @@ public final class SQLiteDebug {
         public long referencedBytes; // of those, pages in use (not on the free list)
         public long totalBytes;
         public int numPagers;        // open databases
-        // SQLite's allocator counters are not reachable through SQL: these stay 0.
-        public int memoryUsed;
-        public int pageCacheOverflo;
-        public int largestMemAlloc;
+        public int memoryUsed;       // the engine's memory in use
+        public int pageCacheOverflo; // page cache memory taken from the heap
+        public int largestMemAlloc;  // the largest single allocation
         public ArrayList<DbStats> dbStats;
 
         public PagerStats() {
@@ -44,6 +48,8 @@ public final class SQLiteDebug {
         public String dbName;
         public long pageSize;  // bytes, PRAGMA page_size
         public long dbSize;    // bytes, page count (PRAGMA page_count) times page size
+        // Debian's SQLCipher is built with OMIT_LOOKASIDE (PRAGMA compile_options): the engine has
+        // no lookaside to report, so this is 0.
         public int lookaside;
 
         public DbStats(String dbName, long pageCount, long pageSize, int lookaside) {
@@ -69,13 +75,17 @@ public final class SQLiteDebug {
         stats.referencedBytes = referenced;
         stats.totalBytes = bytes;
         stats.numPagers = pagers;
-        stats.memoryUsed = 0;
-        stats.pageCacheOverflo = 0;
-        stats.largestMemAlloc = 0;
+        stats.memoryUsed = status(SQLITE_STATUS_MEMORY_USED, false);
+        stats.pageCacheOverflo = status(SQLITE_STATUS_PAGECACHE_OVERFLOW, false);
+        stats.largestMemAlloc = status(SQLITE_STATUS_MALLOC_SIZE, true);
     }
 
+    // The engine's sqlite3_status (op): the counter's current value, or its high-water mark. Bound
+    // by the host (Mono.Android's Jvm) when it starts the JVM.
+    private static native int status(int op, boolean highWater);
+
     // The pager figures plus one DbStats per open database (its path, page count and page size;
-    // lookaside is not reachable through SQL and is 0).
+    // lookaside is 0, see DbStats).
     public static PagerStats getDatabaseInfo() {
         PagerStats stats = new PagerStats();
         getPagerStats(stats);
