@@ -128,6 +128,11 @@ namespace Java.Security {
 	public abstract partial class Provider : Java.Util.Properties {
 		protected Provider (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
+
+	[Register ("java/security/Provider", DoNotGenerateAcw = true)]
+	internal partial class ProviderInvoker : Provider {
+		public ProviderInvoker (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
 }
 
 namespace Java.Security {

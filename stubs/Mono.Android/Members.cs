@@ -44,6 +44,13 @@ namespace Android.OS {
 }
 
 namespace Java.IO {
+	public abstract partial class Writer {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/io/Writer", typeof (Writer));
+
+		[Register ("flush", "()V", "")]
+		public virtual unsafe void Flush () => _members.InstanceMethods.InvokeVirtualVoidMethod ("flush.()V", this, null);
+	}
+
 	[Register ("java/io/OutputStream", DoNotGenerateAcw = true)]
 	public abstract class OutputStream : Java.Lang.Object, ICloseable, IFlushable {
 		protected OutputStream (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }

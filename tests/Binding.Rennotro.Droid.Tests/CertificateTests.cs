@@ -61,12 +61,17 @@ namespace Binding.Rennotro.Droid.Tests {
 			}
 		}
 
+		// An app gets its provider from Java, through raw JNI.
+		static Provider JavaProvider (string name) =>
+			Jni.CallStatic<Provider> ("java/security/Security", "getProvider", "(Ljava/lang/String;)Ljava/security/Provider;", Jni.Str (name));
+
 		[Fact]
 		public void IssuesV1Certificate ()
 		{
 			var name = new X500Principal ("CN=Version One");
 			var holder = new JcaX509v1CertificateBuilder (name, new BigInteger ("11"), Before, After, name, Fixtures.Rsa.Public)
-				.Build (new JcaContentSignerBuilder ("SHA256withRSA").Build (Fixtures.Rsa.Private));
+				.Build (new JcaContentSignerBuilder ("SHA256withRSA").SetProvider (JavaProvider ("SunRsaSign")).Build (Fixtures.Rsa.Private));
+			Assert.Contains ("SunJCE", Assert.ThrowsAny<Java.Lang.Exception> (() => new JcaContentSignerBuilder ("SHA256withRSA").SetProvider (JavaProvider ("SunJCE")).Build (Fixtures.Rsa.Private)).Message);
 			var cert = Fixtures.ToCertificate (holder);
 			cert.Verify (Fixtures.Rsa.Public);
 			Assert.Equal (1, cert.Version);

@@ -73,7 +73,7 @@ namespace Binding.Rennotro.Droid.Tests {
 			pem.WriteObject ((Java.Lang.Object) key);
 			pem.WriteObject (new JcaPKCS8Generator (key, null));
 			pem.WriteObject (new JcaPKCS8Generator (key, PasswordEncryptor ()));
-			Jni.CallVoid (pem, "flush", "()V");
+			pem.Flush ();
 			string s = text.ToString ();
 			Assert.Equal (new [] { "CERTIFICATE", "RSA PRIVATE KEY", "PRIVATE KEY", "ENCRYPTED PRIVATE KEY" }, Regex.Matches (s, "-----BEGIN (.+)-----").Select (m => m.Groups [1].Value));
 
