@@ -79,6 +79,8 @@ namespace Org.Spongycastle.Operator.BC {
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {
+				GC.KeepAlive (encAlgId);
+				GC.KeepAlive (publicKey);
 			}
 		}
 
@@ -110,6 +112,7 @@ namespace Org.Spongycastle.Operator.BC {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue ((encryptionKey == null) ? IntPtr.Zero : ((global::Java.Lang.Object) encryptionKey).Handle);
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
+			GC.KeepAlive (encryptionKey);
 			// The Java array is copied into a new managed array and the local reference is
 			// released; a Java null comes back as null.
 			return (byte[]?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (byte));
@@ -146,6 +149,7 @@ namespace Org.Spongycastle.Operator.BC {
 			// The Java method returns a wrapper object, so it can be chained; GetObject gives back
 			// the existing managed peer when one is registered for that Java object.
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
+			GC.KeepAlive (random);
 			return global::Java.Lang.Object.GetObject<global::Org.Spongycastle.Operator.BC.BcAsymmetricKeyWrapper> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
