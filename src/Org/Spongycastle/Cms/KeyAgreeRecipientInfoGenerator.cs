@@ -67,6 +67,9 @@ namespace Org.Spongycastle.Cms {
 			// makes during construction finds this managed peer.
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("(Lorg/spongycastle/asn1/ASN1ObjectIdentifier;Lorg/spongycastle/asn1/x509/SubjectPublicKeyInfo;Lorg/spongycastle/asn1/ASN1ObjectIdentifier;)V", this, __args);
+			GC.KeepAlive (keyAgreementOID);
+			GC.KeepAlive (originatorKeyInfo);
+			GC.KeepAlive (keyEncryptionOID);
 		}
 
 		static Delegate cb_createOriginatorPublicKey_Lorg_spongycastle_asn1_x509_SubjectPublicKeyInfo_;
@@ -107,6 +110,7 @@ namespace Org.Spongycastle.Cms {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue ((originatorKeyInfo == null) ? IntPtr.Zero : ((global::Java.Lang.Object) originatorKeyInfo).Handle);
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("createOriginatorPublicKey.(Lorg/spongycastle/asn1/x509/SubjectPublicKeyInfo;)Lorg/spongycastle/asn1/cms/OriginatorPublicKey;", this, __args);
+			GC.KeepAlive (originatorKeyInfo);
 			// The returned local reference is transferred to the wrapper, so it is released when
 			// the wrapper releases it.
 			return global::Java.Lang.Object.GetObject<Org.Spongycastle.Asn1.Cms.OriginatorPublicKey> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
@@ -144,6 +148,7 @@ namespace Org.Spongycastle.Cms {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue ((contentEncryptionKey == null) ? IntPtr.Zero : ((global::Java.Lang.Object) contentEncryptionKey).Handle);
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("generate.(Lorg/spongycastle/operator/GenericKey;)Lorg/spongycastle/asn1/cms/RecipientInfo;", this, __args);
+			GC.KeepAlive (contentEncryptionKey);
 			return global::Java.Lang.Object.GetObject<Org.Spongycastle.Asn1.Cms.RecipientInfo> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 

@@ -70,6 +70,7 @@ namespace Org.Spongycastle.Pkcs {
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;Ljava/lang/Throwable;)V", this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_msg);
+				GC.KeepAlive (cause);
 			}
 		}
 

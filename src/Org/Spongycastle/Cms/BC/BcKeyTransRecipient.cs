@@ -50,6 +50,7 @@ namespace Org.Spongycastle.Cms.BC {
 			var __r = _members.InstanceMethods.StartCreateInstance ("(Lorg/spongycastle/crypto/params/AsymmetricKeyParameter;)V", GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("(Lorg/spongycastle/crypto/params/AsymmetricKeyParameter;)V", this, __args);
+			GC.KeepAlive (recipientKey);
 		}
 #pragma warning disable 0169
 		/// <summary>
@@ -117,6 +118,8 @@ namespace Org.Spongycastle.Cms.BC {
 					JNIEnv.CopyArray (native_encryptedEncryptionKey, encryptedEncryptionKey);
 					JNIEnv.DeleteLocalRef (native_encryptedEncryptionKey);
 				}
+				GC.KeepAlive (keyEncryptionAlgorithm);
+				GC.KeepAlive (encryptedKeyAlgorithm);
 			}
 		}
 #pragma warning disable 0169

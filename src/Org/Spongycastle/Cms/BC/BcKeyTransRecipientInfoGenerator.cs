@@ -62,6 +62,7 @@ namespace Org.Spongycastle.Cms.BC {
 						JNIEnv.DeleteLocalRef (native_subjectKeyIdentifier);
 					}
 				}
+				GC.KeepAlive (wrapper);
 			}
 		}
 
@@ -80,6 +81,8 @@ namespace Org.Spongycastle.Cms.BC {
 			var __r = _members.InstanceMethods.StartCreateInstance ("(Lorg/spongycastle/cert/X509CertificateHolder;Lorg/spongycastle/operator/bc/BcAsymmetricKeyWrapper;)V", GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("(Lorg/spongycastle/cert/X509CertificateHolder;Lorg/spongycastle/operator/bc/BcAsymmetricKeyWrapper;)V", this, __args);
+			GC.KeepAlive (recipientCert);
+			GC.KeepAlive (wrapper);
 		}
 
 	}

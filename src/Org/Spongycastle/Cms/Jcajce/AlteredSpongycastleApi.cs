@@ -68,6 +68,7 @@ namespace Org.Spongycastle.Cms.Jcajce {
 			// It must be set before FinishCreateInstance, which runs against this handle.
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+			GC.KeepAlive (recipientKey);
 		}
 
 		static Delegate? cb_getPrivateKeyAlgorithmIdentifier;
@@ -167,6 +168,10 @@ namespace Org.Spongycastle.Cms.Jcajce {
 					JNIEnv.CopyArray (native_encryptedContentEncryptionKey, encryptedContentEncryptionKey);
 					JNIEnv.DeleteLocalRef (native_encryptedContentEncryptionKey);
 				}
+				GC.KeepAlive (keyEncryptionAlgorithm);
+				GC.KeepAlive (contentEncryptionAlgorithm);
+				GC.KeepAlive (senderKey);
+				GC.KeepAlive (userKeyingMaterial);
 			}
 		}
 
@@ -238,6 +243,7 @@ namespace Org.Spongycastle.Cms.Jcajce {
 			// afterwards. Null becomes a zero handle.
 			__args [0] = new JniArgumentValue (provider == null ? IntPtr.Zero : ((global::Java.Lang.Object) provider).Handle);
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
+			GC.KeepAlive (provider);
 			return global::Java.Lang.Object.GetObject<global::Org.Spongycastle.Cms.Jcajce.JceKeyAgreeRecipient> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
@@ -301,6 +307,7 @@ namespace Org.Spongycastle.Cms.Jcajce {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (provider == null ? IntPtr.Zero : ((global::Java.Lang.Object) provider).Handle);
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
+			GC.KeepAlive (provider);
 			return global::Java.Lang.Object.GetObject<global::Org.Spongycastle.Cms.Jcajce.JceKeyAgreeRecipient> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 

@@ -105,6 +105,7 @@ namespace Org.Spongycastle.Cms.Jcajce
 			// attached to the new Java object.
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("(Ljavax/crypto/SecretKey;)V", this, __args);
+			GC.KeepAlive (recipientKey);
 		}
 
 		static Delegate cb_extractSecretKey_Lorg_spongycastle_asn1_x509_AlgorithmIdentifier_Lorg_spongycastle_asn1_x509_AlgorithmIdentifier_arrayB;
@@ -157,6 +158,8 @@ namespace Org.Spongycastle.Cms.Jcajce
 					JNIEnv.CopyArray (native_encryptedContentEncryptionKey, encryptedContentEncryptionKey);
 					JNIEnv.DeleteLocalRef (native_encryptedContentEncryptionKey);
 				}
+				GC.KeepAlive (keyEncryptionAlgorithm);
+				GC.KeepAlive (encryptedKeyAlgorithm);
 			}
 		}
 
@@ -229,6 +232,7 @@ namespace Org.Spongycastle.Cms.Jcajce
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue ((provider == null) ? IntPtr.Zero : ((global::Java.Lang.Object) provider).Handle);
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("setContentProvider.(Ljava/security/Provider;)Lorg/spongycastle/cms/jcajce/JceKEKRecipient;", this, __args);
+			GC.KeepAlive (provider);
 			return global::Java.Lang.Object.GetObject<global::Org.Spongycastle.Cms.Jcajce.JceKEKRecipient> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
@@ -329,6 +333,7 @@ namespace Org.Spongycastle.Cms.Jcajce
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue ((provider == null) ? IntPtr.Zero : ((global::Java.Lang.Object) provider).Handle);
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("setProvider.(Ljava/security/Provider;)Lorg/spongycastle/cms/jcajce/JceKEKRecipient;", this, __args);
+			GC.KeepAlive (provider);
 			return global::Java.Lang.Object.GetObject<global::Org.Spongycastle.Cms.Jcajce.JceKEKRecipient> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 

@@ -76,6 +76,7 @@ namespace Org.Spongycastle.Cms.Jcajce {
 					JNIEnv.CopyArray (native_partyVInfo, partyVInfo);
 					JNIEnv.DeleteLocalRef (native_partyVInfo);
 				}
+				GC.KeepAlive (recipientKey);
 			}
 		}
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.spongycastle.cms.jcajce']/class[@name='JceKTSKeyTransRecipient']/field[@name='contentHelper']"
@@ -189,6 +190,8 @@ namespace Org.Spongycastle.Cms.Jcajce {
 					JNIEnv.CopyArray (native_encryptedEncryptionKey, encryptedEncryptionKey);
 					JNIEnv.DeleteLocalRef (native_encryptedEncryptionKey);
 				}
+				GC.KeepAlive (keyEncryptionAlgorithm);
+				GC.KeepAlive (encryptedKeyAlgorithm);
 			}
 		}
 
@@ -223,6 +226,7 @@ namespace Org.Spongycastle.Cms.Jcajce {
 			// This is a static Java call, so no instance is needed; a null recipientId is passed
 			// as a Java null.
 			var __rm = _members.StaticMethods.InvokeObjectMethod ("getPartyVInfoFromRID.(Lorg/spongycastle/cms/KeyTransRecipientId;)[B", __args);
+			GC.KeepAlive (recipientId);
 			// The returned Java byte array is copied into a managed array and its local reference
 			// is taken over; a null result gives null.
 			return (byte[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (byte));
@@ -252,6 +256,7 @@ namespace Org.Spongycastle.Cms.Jcajce {
 				return global::Java.Lang.Object.GetObject<global::Org.Spongycastle.Cms.Jcajce.JceKTSKeyTransRecipient> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_algorithmName);
+				GC.KeepAlive (algorithm);
 			}
 		}
 
@@ -314,6 +319,7 @@ namespace Org.Spongycastle.Cms.Jcajce {
 			// provider means.
 			__args [0] = new JniArgumentValue ((provider == null) ? IntPtr.Zero : ((global::Java.Lang.Object) provider).Handle);
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("setContentProvider.(Ljava/security/Provider;)Lorg/spongycastle/cms/jcajce/JceKTSKeyTransRecipient;", this, __args);
+			GC.KeepAlive (provider);
 			return global::Java.Lang.Object.GetObject<global::Org.Spongycastle.Cms.Jcajce.JceKTSKeyTransRecipient> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
@@ -397,6 +403,7 @@ namespace Org.Spongycastle.Cms.Jcajce {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue ((provider == null) ? IntPtr.Zero : ((global::Java.Lang.Object) provider).Handle);
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("setProvider.(Ljava/security/Provider;)Lorg/spongycastle/cms/jcajce/JceKTSKeyTransRecipient;", this, __args);
+			GC.KeepAlive (provider);
 			return global::Java.Lang.Object.GetObject<global::Org.Spongycastle.Cms.Jcajce.JceKTSKeyTransRecipient> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 

@@ -165,6 +165,7 @@ namespace Org.Spongycastle.Cms.Jcajce {
 			// this line with the one above would leave callbacks during construction without a
 			// peer.
 			_members.InstanceMethods.FinishCreateInstance ("(Ljava/security/PrivateKey;)V", this, __args);
+			GC.KeepAlive (recipientKey);
 		}
 
 		static Delegate cb_extractSecretKey_Lorg_spongycastle_asn1_x509_AlgorithmIdentifier_Lorg_spongycastle_asn1_x509_AlgorithmIdentifier_arrayB;
@@ -228,6 +229,8 @@ namespace Org.Spongycastle.Cms.Jcajce {
 					// reads from it.
 					JNIEnv.DeleteLocalRef (native_encryptedEncryptionKey);
 				}
+				GC.KeepAlive (keyEncryptionAlgorithm);
+				GC.KeepAlive (encryptedKeyAlgorithm);
 			}
 		}
 
@@ -273,6 +276,7 @@ namespace Org.Spongycastle.Cms.Jcajce {
 				// The temporary Java string is released after the call whether it succeeds or
 				// throws.
 				JNIEnv.DeleteLocalRef (native_algorithmName);
+				GC.KeepAlive (algorithm);
 			}
 		}
 
@@ -335,6 +339,7 @@ namespace Org.Spongycastle.Cms.Jcajce {
 			// A null provider is passed as a Java null and is not rejected here.
 			__args [0] = new JniArgumentValue (provider == null ? IntPtr.Zero : ((global::Java.Lang.Object) provider).Handle);
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("setContentProvider.(Ljava/security/Provider;)Lorg/spongycastle/cms/jcajce/JceKeyTransRecipient;", this, __args);
+			GC.KeepAlive (provider);
 			return global::Java.Lang.Object.GetObject<global::Org.Spongycastle.Cms.Jcajce.JceKeyTransRecipient> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
@@ -453,6 +458,7 @@ namespace Org.Spongycastle.Cms.Jcajce {
 			// same Java method name and differ only in signature.
 			__args [0] = new JniArgumentValue (provider == null ? IntPtr.Zero : ((global::Java.Lang.Object) provider).Handle);
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("setProvider.(Ljava/security/Provider;)Lorg/spongycastle/cms/jcajce/JceKeyTransRecipient;", this, __args);
+			GC.KeepAlive (provider);
 			return global::Java.Lang.Object.GetObject<global::Org.Spongycastle.Cms.Jcajce.JceKeyTransRecipient> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 

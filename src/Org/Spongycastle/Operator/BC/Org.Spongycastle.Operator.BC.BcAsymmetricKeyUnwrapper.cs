@@ -95,6 +95,8 @@ namespace Org.Spongycastle.Operator.BC {
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {
+				GC.KeepAlive (encAlgId);
+				GC.KeepAlive (privateKey);
 			}
 		}
 
@@ -147,6 +149,7 @@ namespace Org.Spongycastle.Operator.BC {
 					JNIEnv.CopyArray (native_encryptedKey, encryptedKey);
 					JNIEnv.DeleteLocalRef (native_encryptedKey);
 				}
+				GC.KeepAlive (encryptedKeyAlgorithm);
 			}
 		}
 

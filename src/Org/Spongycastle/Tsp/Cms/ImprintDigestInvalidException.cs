@@ -50,6 +50,7 @@ namespace Org.Spongycastle.Tsp.Cms {
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;Lorg/spongycastle/tsp/TimeStampToken;)V", this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_message);
+				GC.KeepAlive (token);
 			}
 		}
 
