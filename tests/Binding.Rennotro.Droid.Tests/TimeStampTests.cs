@@ -1,4 +1,4 @@
-// Time stamps (issue 11): tokens, responses, time-stamped data and the token's content through a
+// Time stamps: tokens, responses, time-stamped data and the token's content through a
 // CMS parser, on a TSA certificate with the critical id-kp-timeStamping extended key usage.
 using System;
 using System.IO;
